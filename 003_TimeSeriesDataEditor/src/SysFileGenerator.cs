@@ -83,7 +83,7 @@ namespace TimeSeriesDataEditor
             for(int i=0; i<a_ts.Data.Count;i++)
             {
                 if (i==0)
-                    ln = 0 + " " + a_ts.Data[i];
+                    ln = 0 + " " + a_ts.Data[i].Value;
                 else
                 {
                     TimeSpan ts = a_ts.Data[i].Time.Subtract(a_ts.Data.First().Time);
@@ -113,7 +113,7 @@ namespace TimeSeriesDataEditor
             for (int i = 0; i < a_ts.Data.Count; i++)
             {
                     if (i == 0)
-                        ln = 0 + " " + a_ts.Data[i] ;
+                        ln = 0 + " " + a_ts.Data[i].Value;
                         
                     else
                     {

@@ -544,6 +544,17 @@ namespace TimeSeriesDataEditor
             return null;
         }
 
+        //Fill a combobox with every ts of every list in project order, the order getTimeSeriesFromSelection counts in
+        internal static void fillTimeSeriesComboBox(ComboBox a_cbx, TimeSeries a_selected)
+        {
+            a_cbx.Items.Clear();
+            foreach (TimeSeries ts in getAllTimeSeries())
+            {
+                a_cbx.Items.Add(ts);
+            }
+            a_cbx.SelectedItem = a_selected;
+        }
+
         //Return the ts associated with the selected index of a combobox
         internal static TimeSeries getTimeSeriesFromSelection(ComboBox a_cbx)
         {

@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Gigasoft.ProEssentials;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TimeSeriesDataEditor.Tests
+{
+    /// <summary>
+    /// Test helpers: one thread runs every form, modal dialogs and message boxes are answered from
+    /// a Forms timer on it, and MainFrm is built behind the registration check.
+    /// </summary>
+    static class Ui
+    {
+        private static readonly BlockingCollection<Action> s_work = new BlockingCollection<Action>();
+        private static readonly Queue<Action<Form>> s_answers = new Queue<Action<Form>>();
+        private static readonly HashSet<Form> s_seen = new HashSet<Form>();
+        private static readonly List<string> s_unexpected = new List<string>();
+        private static DateTime s_openSince;
+        private static readonly BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static Ui()
+        {
+            s_openSince = DateTime.Now;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerOpenDialog();
+                timer.Start();
+                foreach (Action action in s_work.GetConsumingEnumerable()) action();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        /// <summary>Runs a_action on the forms thread and rethrows what it throws.</summary>
+        public static void Run(Action a_action)
+        {
+            Exception error = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            s_work.Add(() =>
+            {
+                try { a_action(); }
+                catch (Exception e) { error = e; }
+                finally
+                {
+                    List<string> unexpected = new List<string>(s_unexpected);
+                    s_unexpected.Clear();
+                    int unused = s_answers.Count;
+                    s_answers.Clear();
+                    if (error == null && unexpected.Count != 0) error = new Exception("Unexpected dialog: " + string.Join(" | ", unexpected));
+                    else if (error == null && unused != 0) error = new Exception(unused + " expected dialog(s) never opened");
+                    done.Set();
+                }
+            });
+            if (!done.Wait(TimeSpan.FromSeconds(120))) throw new TimeoutException("The forms thread did not finish");
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>The next modal dialog or message box that opens is handed to a_answer.</summary>
+        public static void Expect(Action<Form> a_answer)
+        {
+            s_answers.Enqueue(a_answer);
+        }
+
+        /// <summary>Answers the next message box with a_result, after checking its text.</summary>
+        public static void ExpectMessage(DialogResult a_result, string a_contains = "")
+        {
+            Expect(f =>
+            {
+                Assert(MessageText(f).Contains(a_contains), "message \"" + MessageText(f) + "\" lacks \"" + a_contains + "\"");
+                f.DialogResult = a_result;
+            });
+        }
+
+        /// <summary>Answers the next dialog of type T: a_fill sets its controls, then OK is pressed.</summary>
+        public static void ExpectDialog<T>(Action<T> a_fill, string a_button = "OkButton") where T : Form
+        {
+            Expect(f =>
+            {
+                Assert(f is T, "expected " + typeof(T).Name + ", found " + f.GetType().Name + " \"" + MessageText(f) + "\"");
+                a_fill((T)f);
+                if (a_button != null) Get<Button>(f, a_button).PerformClick();
+            });
+        }
+
+        private static void Assert(bool a_condition, string a_message)
+        {
+            if (!a_condition) throw new Exception(a_message);
+        }
+
+        public static string MessageText(Form a_form)
+        {
+            FieldInfo text = a_form.GetType().GetField("msgbox_text", All);
+            return text != null ? (string)text.GetValue(a_form) : a_form.Text;
+        }
+
+        private static void AnswerOpenDialog()
+        {
+            Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !s_seen.Contains(f));
+            if (open == null) { s_openSince = DateTime.Now; return; }
+            if (s_answers.Count != 0)
+            {
+                s_seen.Add(open);
+                Action<Form> answer = s_answers.Dequeue();
+                try { answer(open); }
+                catch (Exception e) { s_unexpected.Add(e.Message); open.DialogResult = DialogResult.Cancel; }
+            }
+            else if ((DateTime.Now - s_openSince).TotalSeconds > 5)
+            {
+                // Nothing was expected: close it so the test fails instead of waiting forever.
+                s_seen.Add(open);
+                s_unexpected.Add(open.GetType().Name + ": " + MessageText(open));
+                open.DialogResult = DialogResult.Cancel;
+            }
+        }
+
+        #region MainFrm
+
+        /// <summary>
+        /// Builds MainFrm and sets up the project as its Load does after the registration check,
+        /// which the tests cannot pass: the lists, the two preferences (copy prompt off unless
+        /// asked for), the tree and the charts. The form is shown without its Load handler.
+        /// </summary>
+        public static MainFrm NewMainFrm(bool a_promptForNewTs = false, params string[] a_args)
+        {
+            TimeSeriesProject.m_theList = new List<TimeSeriesList>();
+            TimeSeriesProject.m_theXYList = new List<XYSeries>();
+            MainFrm form = new MainFrm(a_args);
+            form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "MainFrm_Load");
+            TimeSeriesProject.m_promptForNewTs = a_promptForNewTs;
+            TimeSeriesProject.m_showLockedPoints = true;
+            Call(form, "updateTreeWindow");
+            Call(form, "updateAllPlots");
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Closes MainFrm with an empty project, so it asks nothing.</summary>
+        public static void Close(MainFrm a_form)
+        {
+            TimeSeriesProject.m_theList.Clear();
+            TimeSeriesProject.m_theXYList.Clear();
+            a_form.Close();
+            a_form.Dispose();
+        }
+
+        public static T Get<T>(object a_owner, string a_field)
+        {
+            return (T)a_owner.GetType().GetField(a_field, All).GetValue(a_owner);
+        }
+
+        public static object Call(object a_owner, string a_method, params object[] a_args)
+        {
+            return a_owner.GetType().GetMethod(a_method, All, null, a_args.Select(a => a.GetType()).ToArray(), null).Invoke(a_owner, a_args);
+        }
+
+        /// <summary>Clicks a menu item of MainFrm, as the user does.</summary>
+        public static void Click(MainFrm a_form, string a_item)
+        {
+            Get<ToolStripItem>(a_form, a_item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Selects the tree node of a series or list, as a click on it does.</summary>
+        public static void SelectNode(MainFrm a_form, TreeNode a_node)
+        {
+            Get<TreeView>(a_form, "treeView1").SelectedNode = a_node;
+        }
+
+        /// <summary>Sends a mouse event (OnMouseDown, OnMouseMove, OnMouseUp, OnMouseClick) to a chart.</summary>
+        public static void Mouse(Pesgo a_chart, string a_event, MouseButtons a_button, System.Drawing.Point a_at)
+        {
+            typeof(Control).GetMethod(a_event, All).Invoke(a_chart, new object[] { new MouseEventArgs(a_button, 1, a_at.X, a_at.Y, 0) });
+        }
+
+        /// <summary>The pixel of a graph point on a chart, found through the chart's own mapping.</summary>
+        public static System.Drawing.Point Pixel(Pesgo a_chart, int a_axis, DateTime a_time, double a_value)
+        {
+            int bestX = 0, bestY = 0;
+            double gx = 0, gy = 0, best = double.MaxValue;
+            for (int x = 0; x < a_chart.Width; x++)
+            {
+                int y = 0, axis = a_axis;
+                a_chart.PeFunction.ConvPixelToGraph(ref axis, ref x, ref y, ref gx, ref gy, false, false, false);
+                if (Math.Abs(gx - a_time.ToOADate()) < best) { best = Math.Abs(gx - a_time.ToOADate()); bestX = x; }
+            }
+            best = double.MaxValue;
+            for (int y = 0; y < a_chart.Height; y++)
+            {
+                int x = bestX, axis = a_axis;
+                a_chart.PeFunction.ConvPixelToGraph(ref axis, ref x, ref y, ref gx, ref gy, false, false, false);
+                if (Math.Abs(gy - a_value) < best) { best = Math.Abs(gy - a_value); bestY = y; }
+            }
+            return new System.Drawing.Point(bestX, bestY);
+        }
+
+        #endregion
+
+        #region Data
+
+        public static DateTime T(int a_hour, int a_minute = 0)
+        {
+            return new DateTime(2020, 1, 1).AddHours(a_hour).AddMinutes(a_minute);
+        }
+
+        /// <summary>A series in a_list (made if null) with one point per value, an hour apart from T(0).</summary>
+        public static TimeSeries Series(ref TimeSeriesList a_list, string a_name, params double[] a_values)
+        {
+            if (a_list == null) a_list = new TimeSeriesList("Flow", "cms");
+            TimeSeries ts = new TimeSeries(a_list, null, true);
+            ts.Name = a_name;
+            ts.Selected = true;
+            for (int i = 0; i < a_values.Length; i++) ts.Data.Add(new TimeSeriesPoint(T(i), a_values[i], false, false));
+            return ts;
+        }
+
+        public static TimeSeries Series(string a_name, params double[] a_values)
+        {
+            TimeSeriesList list = null;
+            return Series(ref list, a_name, a_values);
+        }
+
+        public static double[] Values(TimeSeries a_ts)
+        {
+            return a_ts.Data.Select(p => p.Value).ToArray();
+        }
+
+        public static string TempFile(string a_extension, string a_text = null)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "tsde_" + Guid.NewGuid().ToString("N") + a_extension);
+            if (a_text != null) File.WriteAllText(path, a_text);
+            return path;
+        }
+
+        #endregion
+    }
+}
