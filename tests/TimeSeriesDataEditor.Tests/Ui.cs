@@ -23,6 +23,7 @@ namespace TimeSeriesDataEditor.Tests
         private static readonly HashSet<Form> s_seen = new HashSet<Form>();
         private static readonly List<string> s_unexpected = new List<string>();
         private static DateTime s_openSince;
+        private static Form s_lastOpen;
         private static readonly BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         static Ui()
@@ -60,7 +61,7 @@ namespace TimeSeriesDataEditor.Tests
                     done.Set();
                 }
             });
-            if (!done.Wait(TimeSpan.FromSeconds(120))) throw new TimeoutException("The forms thread did not finish");
+            if (!done.Wait(TimeSpan.FromSeconds(30))) throw new TimeoutException("The forms thread did not finish");
             if (error != null) throw new Exception(error.Message, error);
         }
 
@@ -91,6 +92,31 @@ namespace TimeSeriesDataEditor.Tests
             });
         }
 
+        /// <summary>
+        /// Answers the next file dialog of a_dialog with a_path, as if the user chose that file.
+        /// (Pressing the dialog's own button deadlocks Mono's file view when done from a test.)
+        /// </summary>
+        public static void ExpectFile(FileDialog a_dialog, string a_path)
+        {
+            Expect(f =>
+            {
+                Assert(f.Text.Contains("Open") || f.Text.Contains("Save"), "expected a file dialog, found \"" + MessageText(f) + "\"");
+                a_dialog.FileName = a_path;
+                // What Mono's own Open/Save button sets, so that closing keeps the OK.
+                typeof(FileDialog).GetField("disable_form_closed_event", All).SetValue(a_dialog, true);
+                f.DialogResult = DialogResult.OK;
+            });
+        }
+
+        public static IEnumerable<T> Controls<T>(Control a_parent) where T : Control
+        {
+            foreach (Control c in a_parent.Controls)
+            {
+                if (c is T) yield return (T)c;
+                foreach (T inner in Controls<T>(c)) yield return inner;
+            }
+        }
+
         private static void Assert(bool a_condition, string a_message)
         {
             if (!a_condition) throw new Exception(a_message);
@@ -104,21 +130,34 @@ namespace TimeSeriesDataEditor.Tests
 
         private static void AnswerOpenDialog()
         {
-            Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !s_seen.Contains(f));
-            if (open == null) { s_openSince = DateTime.Now; return; }
-            if (s_answers.Count != 0)
+            // A dialog object can open again (the file dialogs keep their form), so only the
+            // forms still open count as answered.
+            s_seen.RemoveWhere(f => f.IsDisposed || !f.Visible);
+            Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+            if (open != s_lastOpen)
+            {
+                s_lastOpen = open;
+                s_openSince = DateTime.Now;
+            }
+            if (open == null) return;
+            if (!s_seen.Contains(open) && s_answers.Count != 0)
             {
                 s_seen.Add(open);
+                EventHandler hidden = null;
+                hidden = (sender, e) => { if (!open.Visible) { s_seen.Remove(open); open.VisibleChanged -= hidden; } };
+                open.VisibleChanged += hidden;
                 Action<Form> answer = s_answers.Dequeue();
                 try { answer(open); }
                 catch (Exception e) { s_unexpected.Add(e.Message); open.DialogResult = DialogResult.Cancel; }
             }
             else if ((DateTime.Now - s_openSince).TotalSeconds > 5)
             {
-                // Nothing was expected: close it so the test fails instead of waiting forever.
-                s_seen.Add(open);
+                // Nothing was expected, or the answer left it open: close it so the test fails
+                // instead of waiting forever.
                 s_unexpected.Add(open.GetType().Name + ": " + MessageText(open));
+                s_openSince = DateTime.Now;
                 open.DialogResult = DialogResult.Cancel;
+                if (!open.Modal) open.Close();
             }
         }
 
