@@ -286,7 +286,10 @@ namespace Gigasoft.ProEssentials
             }
             else if (e.Button == MouseButtons.Right)
             {
-                ShowCustomMenu(e.Location);
+                // The right button belongs to the menu: it is not passed on as a MouseDown, which
+                // would clear the selection the menu acts on.
+                SetCustomMenu();
+                return;
             }
             base.OnMouseDown(e);
         }
@@ -322,7 +325,13 @@ namespace Gigasoft.ProEssentials
                     PeZoomIn?.Invoke(this, EventArgs.Empty);
                 }
             }
-            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Right) base.OnMouseUp(e);
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            // A right click belongs to the menu.
+            if (e.Button != MouseButtons.Right) base.OnMouseClick(e);
         }
 
         private void SetZoomFromFrame(Rectangle a_frame, bool a_vertical)
@@ -354,10 +363,10 @@ namespace Gigasoft.ProEssentials
         }
 
         /// <summary>
-        /// Shows the CustomMenuText entries as a context menu; choosing one raises PeCustomMenu with
-        /// its index.
+        /// Makes the CustomMenuText entries the context menu, which Windows Forms shows on the right
+        /// click; choosing one raises PeCustomMenu with its index.
         /// </summary>
-        private void ShowCustomMenu(Point a_location)
+        private void SetCustomMenu()
         {
             ContextMenuStrip menu = new ContextMenuStrip();
             for (int i = 0; i < PeUserInterface.Menu.CustomMenuText.Length(); i++)
@@ -371,8 +380,8 @@ namespace Gigasoft.ProEssentials
                 int index = i;
                 menu.Items.Add(text, null, (sender, args) => PeCustomMenu?.Invoke(this, new CustomMenuEventArgs(index)));
             }
+            if (ContextMenuStrip != null) ContextMenuStrip.Dispose();
             ContextMenuStrip = menu;
-            menu.Show(this, a_location);
         }
 
         protected override bool IsInputKey(Keys keyData)
