@@ -33,14 +33,18 @@ namespace TimeSeriesDataEditor
         /// Adds to the series' list the forward depth curve (at each time, the sum of the values
         /// from the first point up to it) and the reverse one (the sum from the last point back
         /// to it), as chosen.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void CalculateDepthCurves_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             TimeSeries ts = TimeSeriesProject.getTimeSeriesFromSelection(comboBoxTimeSeries);
             if (ts == null || (!checkBoxForward.Checked && !checkBoxReverse.Checked))
             {
                 MessageBox.Show("You must select a time series and at least one depth curve.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
             if (checkBoxForward.Checked)
@@ -141,7 +145,6 @@ namespace TimeSeriesDataEditor
             // OkButton
             // 
             this.OkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             this.OkButton.Location = new System.Drawing.Point(172, 94);
             this.OkButton.Name = "OkButton";
             this.OkButton.Size = new System.Drawing.Size(75, 24);
@@ -174,6 +177,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "CalculateDepthCurves";
             this.Text = "Calculate Forward And Reverse Depth Curves";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CalculateDepthCurves_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

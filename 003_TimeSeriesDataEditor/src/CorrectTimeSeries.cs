@@ -34,15 +34,19 @@ namespace TimeSeriesDataEditor
         /// Makes "&lt;name&gt; (Corrected)" in the list "Depth" (mm): at each point's time the
         /// barometric pressure (mmHg), taken at that time, is turned into psi and taken from the
         /// water pressure (psi), and the rest turned into mm of water.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void CorrectTimeSeries_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             TimeSeries pressure = TimeSeriesProject.getTimeSeriesFromSelection(comboBoxPressure);
             TimeSeries barometric = TimeSeriesProject.getTimeSeriesFromSelection(comboBoxBarometric);
             if (pressure == null || barometric == null || pressure == barometric)
             {
                 MessageBox.Show("You must select a pressure series and a different barometric pressure series.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
             TimeSeriesList depthList = TimeSeriesProject.FindMatchingTsList("Depth", "mm");
@@ -129,7 +133,6 @@ namespace TimeSeriesDataEditor
             // OkButton
             // 
             this.OkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             this.OkButton.Location = new System.Drawing.Point(212, 74);
             this.OkButton.Name = "OkButton";
             this.OkButton.Size = new System.Drawing.Size(75, 24);
@@ -162,6 +165,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "CorrectTimeSeries";
             this.Text = "Correct Using Observed Data";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CorrectTimeSeries_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

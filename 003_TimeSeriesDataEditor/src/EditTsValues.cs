@@ -65,9 +65,12 @@ namespace TimeSeriesDataEditor
         /// <summary>
         /// The series' points become the grid's rows in order. A cell that does not read is
         /// refused, nothing is changed and the dialog stays open.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void EditTsValues_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             List<TimeSeriesPoint> tsPoints = new List<TimeSeriesPoint>();
             List<XYSeriesPoint> xyPoints = new List<XYSeriesPoint>();
             foreach (DataGridViewRow row in dataGridViewValues.Rows)
@@ -82,6 +85,7 @@ namespace TimeSeriesDataEditor
                 {
                     MessageBox.Show("Row " + (row.Index + 1) + " does not hold a valid " + ColumnFirst.HeaderText + " and " + ColumnSecond.HeaderText + ".");
                     this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                     return;
                 }
                 if (m_ts != null)
@@ -147,7 +151,6 @@ namespace TimeSeriesDataEditor
             this.OkButton.TabIndex = 1;
             this.OkButton.Text = "OK";
             this.OkButton.UseVisualStyleBackColor = true;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             // 
             // CanButton
             // 
@@ -198,6 +201,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "EditTsValues";
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewValues)).EndInit();
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EditTsValues_FormClosing);
             this.ResumeLayout(false);
 
         }

@@ -41,14 +41,18 @@ namespace TimeSeriesDataEditor
         #region Button Clicks
         /// <summary>
         /// An entry that is no number is refused and the dialog stays open.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void GetValueDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             double value;
             if (!double.TryParse(textBoxValue.Text, out value))
             {
                 MessageBox.Show("Please enter a number.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
             doubleValue = value;
@@ -97,7 +101,6 @@ namespace TimeSeriesDataEditor
             this.OkButton.TabIndex = 1;
             this.OkButton.Text = "OK";
             this.OkButton.UseVisualStyleBackColor = true;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             // 
             // CanButton
             // 
@@ -154,6 +157,7 @@ namespace TimeSeriesDataEditor
             this.Name = "GetValueDialog";
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GetValueDialog_FormClosing);
             this.ResumeLayout(false);
 
         }

@@ -41,14 +41,18 @@ namespace TimeSeriesDataEditor
         /// <summary>
         /// The interpolation loop only ends for a positive step, so any other entry is refused and
         /// the dialog stays open.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void InterpolateToFixedTimeIncrementOptions_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             double step;
             if (!double.TryParse(textBoxStep.Text, out step) || step <= 0)
             {
                 MessageBox.Show("The time increment must be a positive number of minutes.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
             interpolationStep = step;
@@ -99,7 +103,6 @@ namespace TimeSeriesDataEditor
             this.OkButton.TabIndex = 1;
             this.OkButton.Text = "OK";
             this.OkButton.UseVisualStyleBackColor = true;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             // 
             // CanButton
             // 
@@ -175,6 +178,7 @@ namespace TimeSeriesDataEditor
             this.Name = "InterpolateToFixedTimeIncrementOptions";
             this.Text = "Interpolate To Fixed Time Increment";
             this.groupBox1.ResumeLayout(false);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.InterpolateToFixedTimeIncrementOptions_FormClosing);
             this.ResumeLayout(false);
 
         }

@@ -42,9 +42,12 @@ namespace TimeSeriesDataEditor
         /// <summary>
         /// Blank lines are left out; a line that is no date and time is refused and the dialog
         /// stays open.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void InterpolateToSpecifiedTimeIncrementOptions_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             List<DateTime> times = new List<DateTime>();
             foreach (string line in textBoxTimes.Lines)
             {
@@ -54,6 +57,7 @@ namespace TimeSeriesDataEditor
                 {
                     MessageBox.Show("This line is not a date and time: " + line);
                     this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                     return;
                 }
                 times.Add(time);
@@ -100,7 +104,6 @@ namespace TimeSeriesDataEditor
             this.OkButton.TabIndex = 1;
             this.OkButton.Text = "OK";
             this.OkButton.UseVisualStyleBackColor = true;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             // 
             // CanButton
             // 
@@ -142,6 +145,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "InterpolateToSpecifiedTimeIncrementOptions";
             this.Text = "Interpolate To Specified Time Increments";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.InterpolateToSpecifiedTimeIncrementOptions_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

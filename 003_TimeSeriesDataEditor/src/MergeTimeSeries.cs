@@ -38,15 +38,19 @@ namespace TimeSeriesDataEditor
         /// Makes a new series in the first one's list with the points of both in time order; where
         /// both have a point at the same time, the first series' point is kept. A missing or
         /// doubled choice is refused and the dialog stays open.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void MergeTimeSeries_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             TimeSeries first = TimeSeriesProject.getTimeSeriesFromSelection(comboBoxFirst);
             TimeSeries second = TimeSeriesProject.getTimeSeriesFromSelection(comboBoxSecond);
             if (first == null || second == null || first == second)
             {
                 MessageBox.Show("You must select two different time series to merge.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
 
@@ -153,7 +157,6 @@ namespace TimeSeriesDataEditor
             // OkButton
             // 
             this.OkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             this.OkButton.Location = new System.Drawing.Point(152, 102);
             this.OkButton.Name = "OkButton";
             this.OkButton.Size = new System.Drawing.Size(75, 24);
@@ -188,6 +191,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "MergeTimeSeries";
             this.Text = "Merge Time Series";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MergeTimeSeries_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -57,14 +57,18 @@ namespace TimeSeriesDataEditor
         /// <summary>
         /// A location that is no number is refused and the dialog stays open; nothing is stored
         /// until every entry reads.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void TimeSeriesProperties_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             double latitude, longitude;
             if (!double.TryParse(textBoxLatitude.Text, out latitude) || !double.TryParse(textBoxLongitude.Text, out longitude))
             {
                 MessageBox.Show("The latitude and longitude must be numbers.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
             m_ts.Name = textBoxName.Text;
@@ -121,7 +125,6 @@ namespace TimeSeriesDataEditor
             this.OkButton.TabIndex = 5;
             this.OkButton.Text = "OK";
             this.OkButton.UseVisualStyleBackColor = true;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             // 
             // CanButton
             // 
@@ -226,6 +229,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "TimeSeriesProperties";
             this.Text = "Time Series Properties";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TimeSeriesProperties_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -39,15 +39,19 @@ namespace TimeSeriesDataEditor
         /// EVENT per list). An event ends where no series of the list has a value above zero for
         /// at least the dry time; a gap with no readings counts as dry. Each event list holds, for
         /// each series, a copy of its points inside the event.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void TimeSeriesSplitterGSSHA_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             TimeSeriesList tsList = comboBoxTsList.SelectedItem as TimeSeriesList;
             double dryHours;
             if (tsList == null || !double.TryParse(textBoxDryTime.Text, out dryHours))
             {
                 MessageBox.Show("You must select a time series list and enter a dry time in hours.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
 
@@ -146,7 +150,6 @@ namespace TimeSeriesDataEditor
             // OkButton
             // 
             this.OkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             this.OkButton.Location = new System.Drawing.Point(162, 74);
             this.OkButton.Name = "OkButton";
             this.OkButton.Size = new System.Drawing.Size(75, 24);
@@ -179,6 +182,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "TimeSeriesSplitterGSSHA";
             this.Text = "Split Time Series For GSSHA";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TimeSeriesSplitterGSSHA_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -40,14 +40,18 @@ namespace TimeSeriesDataEditor
         /// Makes "&lt;series name&gt; (&lt;xy name&gt;)" with each point's time and its value
         /// looked up in the XY series, X to Y or Y to X. It goes in the list named by the XY
         /// series' title of the result with its units, found or made.
+        /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
+        /// Click handler would run), so a refusal cancels the close.
         /// </summary>
-        private void OkButton_Click(object sender, EventArgs e)
+        private void TransformUsingXYValues_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK) return;
             TimeSeries ts = TimeSeriesProject.getTimeSeriesFromSelection(comboBoxTimeSeries);
             if (ts == null || comboBoxXYSeries.SelectedIndex < 0)
             {
                 MessageBox.Show("You must select a time series and an XY series.");
                 this.DialogResult = DialogResult.None;
+                e.Cancel = true;
                 return;
             }
             XYSeries xySeries = TimeSeriesProject.m_theXYList[comboBoxXYSeries.SelectedIndex];
@@ -169,7 +173,6 @@ namespace TimeSeriesDataEditor
             // OkButton
             // 
             this.OkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
             this.OkButton.Location = new System.Drawing.Point(152, 146);
             this.OkButton.Name = "OkButton";
             this.OkButton.Size = new System.Drawing.Size(75, 24);
@@ -205,6 +208,7 @@ namespace TimeSeriesDataEditor
             this.Controls.Add(this.CanButton);
             this.Name = "TransformUsingXYValues";
             this.Text = "Transform Using XY Values";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TransformUsingXYValues_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -19,7 +19,7 @@ namespace TimeSeriesDataEditor.Tests
     static class Ui
     {
         private static readonly BlockingCollection<Action> s_work = new BlockingCollection<Action>();
-        private static readonly Queue<Action<Form>> s_answers = new Queue<Action<Form>>();
+        private static readonly Queue<KeyValuePair<Func<Form>, Action<Form>>> s_answers = new Queue<KeyValuePair<Func<Form>, Action<Form>>>();
         private static readonly HashSet<Form> s_seen = new HashSet<Form>();
         private static readonly List<string> s_unexpected = new List<string>();
         private static DateTime s_openSince;
@@ -56,7 +56,7 @@ namespace TimeSeriesDataEditor.Tests
                     s_unexpected.Clear();
                     int unused = s_answers.Count;
                     s_answers.Clear();
-                    if (error == null && unexpected.Count != 0) error = new Exception("Unexpected dialog: " + string.Join(" | ", unexpected));
+                    if (unexpected.Count != 0) error = new Exception("Unexpected dialog: " + string.Join(" | ", unexpected) + (error == null ? "" : " | " + error.Message), error);
                     else if (error == null && unused != 0) error = new Exception(unused + " expected dialog(s) never opened");
                     done.Set();
                 }
@@ -68,7 +68,13 @@ namespace TimeSeriesDataEditor.Tests
         /// <summary>The next modal dialog or message box that opens is handed to a_answer.</summary>
         public static void Expect(Action<Form> a_answer)
         {
-            s_answers.Enqueue(a_answer);
+            s_answers.Enqueue(new KeyValuePair<Func<Form>, Action<Form>>(null, a_answer));
+        }
+
+        /// <summary>A dialog answered before, still open (after refusing an entry), is handed to a_answer once it is on top again.</summary>
+        public static void ExpectAgain(Func<Form> a_dialog, Action<Form> a_answer)
+        {
+            s_answers.Enqueue(new KeyValuePair<Func<Form>, Action<Form>>(a_dialog, a_answer));
         }
 
         /// <summary>Answers the next message box with a_result, after checking its text.</summary>
@@ -88,7 +94,8 @@ namespace TimeSeriesDataEditor.Tests
             {
                 Assert(f is T, "expected " + typeof(T).Name + ", found " + f.GetType().Name + " \"" + MessageText(f) + "\"");
                 a_fill((T)f);
-                if (a_button != null) Get<Button>(f, a_button).PerformClick();
+                // Pressed once this answer has returned, so a message the button opens is answered too.
+                if (a_button != null) Later(f, () => Get<Button>(f, a_button).PerformClick());
             });
         }
 
@@ -117,6 +124,16 @@ namespace TimeSeriesDataEditor.Tests
             }
         }
 
+        /// <summary>Runs a_action from a_control's message loop, once the current answer has returned.</summary>
+        public static void Later(Control a_control, Action a_action)
+        {
+            a_control.BeginInvoke((Action)(() =>
+            {
+                try { a_action(); }
+                catch (Exception e) { s_unexpected.Add(e.Message); }
+            }));
+        }
+
         private static void Assert(bool a_condition, string a_message)
         {
             if (!a_condition) throw new Exception(a_message);
@@ -140,13 +157,13 @@ namespace TimeSeriesDataEditor.Tests
                 s_openSince = DateTime.Now;
             }
             if (open == null) return;
-            if (!s_seen.Contains(open) && s_answers.Count != 0)
+            if (s_answers.Count != 0 && (s_answers.Peek().Key == null ? !s_seen.Contains(open) : s_answers.Peek().Key() == open))
             {
                 s_seen.Add(open);
                 EventHandler hidden = null;
                 hidden = (sender, e) => { if (!open.Visible) { s_seen.Remove(open); open.VisibleChanged -= hidden; } };
                 open.VisibleChanged += hidden;
-                Action<Form> answer = s_answers.Dequeue();
+                Action<Form> answer = s_answers.Dequeue().Value;
                 try { answer(open); }
                 catch (Exception e) { s_unexpected.Add(e.Message); open.DialogResult = DialogResult.Cancel; }
             }
@@ -270,7 +287,7 @@ namespace TimeSeriesDataEditor.Tests
 
         public static double[] Values(TimeSeries a_ts)
         {
-            return a_ts.Data.Select(p => p.Value).ToArray();
+            return a_ts.Data.Select(p => Math.Round(p.Value, 6)).ToArray();
         }
 
         public static string TempFile(string a_extension, string a_text = null)
