@@ -154,5 +154,167 @@ namespace TimeSeriesDataEditor.Tests
                 Ui.Close(form);
             });
         }
+        [Fact]
+        public void InterpolateToAFixedIncrementKeepsTheLockedPoint()
+        {
+            Ui.Run(() =>
+            {
+                TimeSeries ts;
+                MainFrm form = WithSeries(out ts, 0, 60, 120);
+                ts.Data[1].Locked = true;
+                Ui.SelectNode(form, ts.treeNode);
+                Ui.ExpectDialog<InterpolateToFixedTimeIncrementOptions>(d =>
+                {
+                    Assert.Equal(Ui.T(0), Ui.Get<DateTimePicker>(d, "dateTimePickerStart").Value);
+                    Set(d, "textBoxStep", "45");
+                });
+                Ui.Click(form, "interpolateToFixedTimeIncrementToolStripMenuItem");
+                Assert.Equal(new[] { Ui.T(0), Ui.T(0, 45), Ui.T(1), Ui.T(1, 30) }, ts.Data.Select(p => p.Time));
+                Assert.Equal(new[] { 0.0, 45, 60, 90 }, Ui.Values(ts));
+                Ui.Close(form);
+            });
+        }
+
+        [Fact]
+        public void InterpolateToSpecifiedTimes()
+        {
+            Ui.Run(() =>
+            {
+                TimeSeries ts;
+                MainFrm form = WithSeries(out ts, 0, 60, 120);
+                Ui.SelectNode(form, ts.treeNode);
+                Ui.ExpectDialog<InterpolateToSpecifiedTimeIncrementOptions>(d =>
+                {
+                    Assert.Equal(3, Ui.Get<TextBox>(d, "textBoxTimes").Lines.Count(l => l != ""));
+                    Ui.Get<TextBox>(d, "textBoxTimes").Lines = new[] { "2020-01-01 01:30:00", "", "2020-01-01 00:15:00" };
+                });
+                Ui.Click(form, "interpolateToSpecifiedTimeIncrementsToolStripMenuItem");
+                Assert.Equal(new[] { Ui.T(1, 30), Ui.T(0, 15) }, ts.Data.Select(p => p.Time));
+                Assert.Equal(new[] { 90.0, 15 }, Ui.Values(ts));
+                Ui.Close(form);
+            });
+        }
+
+        [Fact]
+        public void OffsetMovesTheSelectedPointsButNotALockedOne()
+        {
+            Ui.Run(() =>
+            {
+                TimeSeries ts;
+                MainFrm form = WithSeries(out ts, 0, 60, 120);
+                ts.Data[1].SetSelected(true);
+                ts.Data[2].SetSelected(true);
+                ts.Data[2].Locked = true;
+                Ui.ExpectDialog<GetValueDialog>(d => Set(d, "textBoxValue", "5"));
+                Ui.ExpectMessage(DialogResult.OK, "were locked");
+                Ui.Click(form, "offsetByAConstantToolStripMenuItem");
+                Assert.Equal(new[] { 0.0, 65, 120 }, Ui.Values(ts));
+                Ui.Close(form);
+            });
+        }
+
+        [Fact]
+        public void ShiftMovesEveryUnlockedPointWhenNoneIsSelected()
+        {
+            Ui.Run(() =>
+            {
+                TimeSeries ts;
+                MainFrm form = WithSeries(out ts, 0, 60, 120);
+                ts.Data[0].Locked = true;
+                Ui.SelectNode(form, ts.treeNode);
+                Ui.ExpectDialog<GetValueDialog>(d => Set(d, "textBoxValue", "2"));
+                Ui.Click(form, "shiftTimesToolStripMenuItem");
+                Assert.Equal(new[] { Ui.T(0), Ui.T(3), Ui.T(4) }, ts.Data.Select(p => p.Time));
+                Ui.Close(form);
+            });
+        }
+
+        [Fact]
+        public void MovingAverageSmoothsAllButTheLockedPoint()
+        {
+            Ui.Run(() =>
+            {
+                TimeSeries ts;
+                MainFrm form = WithSeries(out ts, 0, 3, 6, 9, 12);
+                ts.Data[4].Locked = true;
+                Ui.SelectNode(form, ts.treeNode);
+                Ui.ExpectDialog<GetValueDialog>(d =>
+                {
+                    Assert.Equal("3", Ui.Get<TextBox>(d, "textBoxValue").Text);
+                    Set(d, "textBoxValue", "1");
+                });
+                Ui.Click(form, "movingAverageToolStripMenuItem");
+                Assert.Equal(new[] { 1.5, 3, 6, 9, 12 }, Ui.Values(ts));
+                Ui.Close(form);
+            });
+        }
+
+        [Fact]
+        public void EditValuesOfATimeSeriesAndAnXYSeries()
+        {
+            Ui.Run(() =>
+            {
+                TimeSeries ts;
+                MainFrm form = WithSeries(out ts, 1, 2, 3);
+                ts.Data[2].Locked = true;
+                XYSeries xy = new XYSeries(null, true) { name = "Rating" };
+                xy.data.Add(new XYSeriesPoint(0, 1));
+                Ui.Call(form, "updateTreeWindow");
+
+                Ui.SelectNode(form, ts.treeNode);
+                Ui.ExpectDialog<EditTsValues>(d =>
+                {
+                    DataGridView grid = Ui.Get<DataGridView>(d, "dataGridViewValues");
+                    Assert.True(grid.Rows[2].ReadOnly);
+                    grid.Rows[1].Cells[1].Value = "20";
+                    grid.Rows[2].Cells[1].Value = "50";
+                    grid.Rows.Add("2020-01-01 05:00:00", "7");
+                    grid.Rows.RemoveAt(0);
+                });
+                Ui.Click(form, "editValuesToolStripMenuItem");
+                // The locked point keeps its value.
+                Assert.Equal(new[] { 20.0, 3, 7 }, Ui.Values(ts));
+                Assert.Equal(Ui.T(5), ts.Data[2].Time);
+
+                Ui.SelectNode(form, xy.treeNode);
+                Ui.ExpectDialog<EditTsValues>(d =>
+                {
+                    DataGridView grid = Ui.Get<DataGridView>(d, "dataGridViewValues");
+                    grid.Rows[0].Cells[1].Value = "1.5";
+                    grid.Rows.Add("2", "4");
+                });
+                Ui.Click(form, "editValuesToolStripMenuItem");
+                Assert.Equal(new[] { 1.5, 4 }, xy.data.Select(p => p.Y));
+                Assert.Equal(new[] { 0.0, 2 }, xy.data.Select(p => p.X));
+                Ui.Close(form);
+            });
+        }
+
+        [Fact]
+        public void TrimOnACopyMadeAtThePrompt()
+        {
+            Ui.Run(() =>
+            {
+                MainFrm form = Ui.NewMainFrm(true);
+                TimeSeries ts = Ui.Series("A", 0, 1, 2, 3, 4);
+                ts.Notes = "raw";
+                Ui.Call(form, "updateTreeWindow");
+                Ui.SelectNode(form, ts.treeNode);
+                Ui.ExpectMessage(DialogResult.Yes, "copy the time series A");
+                Ui.ExpectDialog<GetTextDialog>(d => Set(d, "textBoxText", "cut to the storm"));
+                Ui.ExpectDialog<TrimTimeSeries>(d =>
+                {
+                    Ui.Get<DateTimePicker>(d, "dateTimePickerStart").Value = Ui.T(1);
+                    Ui.Get<DateTimePicker>(d, "dateTimePickerEnd").Value = Ui.T(3);
+                });
+                Ui.Click(form, "trimToolStripMenuItem");
+                Assert.Equal(new[] { 0.0, 1, 2, 3, 4 }, Ui.Values(ts));
+                TimeSeries copy = ts.tsList.tsList[1];
+                Assert.Equal(new[] { 1.0, 2, 3 }, Ui.Values(copy));
+                Assert.Equal("raw cut to the storm", copy.Notes);
+                Assert.True(copy.treeNode.Checked);
+                Ui.Close(form);
+            });
+        }
     }
 }
