@@ -921,14 +921,14 @@ using Gigasoft.ProEssentials.Enums;
         private List<TimeSeries> m_activeTsList = new List<TimeSeries>();
         private List<XYSeries> m_activeXYList = new List<XYSeries>();
 
+        // The files named on the command line, opened by Load once the project's lists exist.
+        private string[] m_args;
+
         public MainFrm(string[] args)
         {
             InitializeComponent();
 
-            foreach (string a_filename in args)
-            {
-                handleFileOpen(a_filename);
-            }
+            m_args = args;
 
         }
 
@@ -955,6 +955,11 @@ using Gigasoft.ProEssentials.Enums;
             //populate the tree with initial data
             updateTreeWindow();
             updateAllPlots();
+
+            foreach (string a_filename in m_args)
+            {
+                handleFileOpen(a_filename);
+            }
         }
 
         /// <summary>

@@ -183,19 +183,21 @@ namespace TimeSeriesDataEditor.Tests
         /// <summary>
         /// Builds MainFrm and sets up the project as its Load does after the registration check,
         /// which the tests cannot pass: the lists, the two preferences (copy prompt off unless
-        /// asked for), the tree and the charts. The form is shown without its Load handler.
+        /// asked for), the tree and the charts, then the files named on the command line. The
+        /// form is shown without its Load handler.
         /// </summary>
         public static MainFrm NewMainFrm(bool a_promptForNewTs = false, params string[] a_args)
         {
-            TimeSeriesProject.m_theList = new List<TimeSeriesList>();
-            TimeSeriesProject.m_theXYList = new List<XYSeries>();
             MainFrm form = new MainFrm(a_args);
             form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "MainFrm_Load");
+            TimeSeriesProject.m_theList = new List<TimeSeriesList>();
+            TimeSeriesProject.m_theXYList = new List<XYSeries>();
             TimeSeriesProject.m_promptForNewTs = a_promptForNewTs;
             TimeSeriesProject.m_showLockedPoints = true;
+            form.Show();
             Call(form, "updateTreeWindow");
             Call(form, "updateAllPlots");
-            form.Show();
+            foreach (string file in Get<string[]>(form, "m_args")) Call(form, "handleFileOpen", file);
             Application.DoEvents();
             return form;
         }
