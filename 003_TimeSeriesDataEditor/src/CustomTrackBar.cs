@@ -368,7 +368,9 @@ namespace TimeSeriesDataEditor
                 }
                 foreach (var line in copiedData)
                 {
-                    fillDatable.Rows.Add(line.Remove(0, 1).Split('\t'));
+                    // The leading tab is the row header's empty cell, which Mono's clipboard
+                    // content leaves out.
+                    fillDatable.Rows.Add((line.StartsWith("\t") ? line.Remove(0, 1) : line).Split('\t'));
                 }
 
                 a_dg.DataSource = fillDatable;

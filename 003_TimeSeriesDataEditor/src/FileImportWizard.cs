@@ -37,13 +37,13 @@ namespace TimeSeriesDataEditor
             m_originalString = a_sr.ReadToEnd();
             m_currentString = m_originalString;
             m_delimiters = new List<char>();
-            // The items run from "20" down to "0", so index 20 is "0". Setting it raises
-            // SelectedItemChanged, which calls checkAll, so m_delimiters must already exist on the
-            // line above.
-            domainUpDownImportRow.SelectedIndex = 20;
             // The file is split on '\n' only, and blank lines are dropped. Lines from a CRLF file
             // keep their trailing '\r', and row counts in the preview skip empty lines.
             customTrackBar.LinesText = m_currentString.Split(new Char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            // The items run from "20" down to "0", so index 20 is "0". Setting it raises
+            // SelectedItemChanged, which calls checkAll, so m_delimiters and the lines must
+            // already be set on the lines above.
+            domainUpDownImportRow.SelectedIndex = 20;
 
             // to show and format the file for default setting
             checkAll();

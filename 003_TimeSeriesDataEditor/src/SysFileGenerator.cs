@@ -21,6 +21,7 @@ namespace TimeSeriesDataEditor
         private void comboBoxTsList_SelectedIndexChanged(object sender, EventArgs e)
         {
             List<TimeSeries> tempList = ((comboBoxTsList.SelectedItem) as TimeSeriesList).tsList;
+            dataGridViewSeriesToEdit.Rows.Clear();
             dataGridViewSeriesToEdit.Columns["TimeSeries"].DataPropertyName = "Name";
             foreach (TimeSeries ts in tempList)
             {

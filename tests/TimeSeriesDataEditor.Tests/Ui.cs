@@ -21,6 +21,7 @@ namespace TimeSeriesDataEditor.Tests
         private static readonly BlockingCollection<Action> s_work = new BlockingCollection<Action>();
         private static readonly Queue<KeyValuePair<Func<Form>, Action<Form>>> s_answers = new Queue<KeyValuePair<Func<Form>, Action<Form>>>();
         private static readonly HashSet<Form> s_seen = new HashSet<Form>();
+        private static readonly List<Func<Form, bool>> s_standing = new List<Func<Form, bool>>();
         private static readonly List<string> s_unexpected = new List<string>();
         private static DateTime s_openSince;
         private static Form s_lastOpen;
@@ -56,6 +57,7 @@ namespace TimeSeriesDataEditor.Tests
                     s_unexpected.Clear();
                     int unused = s_answers.Count;
                     s_answers.Clear();
+                    s_standing.Clear();
                     if (unexpected.Count != 0) error = new Exception("Unexpected dialog: " + string.Join(" | ", unexpected) + (error == null ? "" : " | " + error.Message), error);
                     else if (error == null && unused != 0) error = new Exception(unused + " expected dialog(s) never opened");
                     done.Set();
@@ -75,6 +77,17 @@ namespace TimeSeriesDataEditor.Tests
         public static void ExpectAgain(Func<Form> a_dialog, Action<Form> a_answer)
         {
             s_answers.Enqueue(new KeyValuePair<Func<Form>, Action<Form>>(a_dialog, a_answer));
+        }
+
+        /// <summary>Every message box holding a_contains is answered OK, however often it opens, until the test ends.</summary>
+        public static void AlwaysAcknowledge(string a_contains)
+        {
+            s_standing.Add(f =>
+            {
+                if (!MessageText(f).Contains(a_contains)) return false;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            });
         }
 
         /// <summary>Answers the next message box with a_result, after checking its text.</summary>
@@ -157,6 +170,11 @@ namespace TimeSeriesDataEditor.Tests
                 s_openSince = DateTime.Now;
             }
             if (open == null) return;
+            if (!s_seen.Contains(open) && s_standing.Any(answer => answer(open)))
+            {
+                s_seen.Add(open);
+                return;
+            }
             if (s_answers.Count != 0 && (s_answers.Peek().Key == null ? !s_seen.Contains(open) : s_answers.Peek().Key() == open))
             {
                 s_seen.Add(open);
