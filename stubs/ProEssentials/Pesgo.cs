@@ -227,9 +227,10 @@ namespace Gigasoft.ProEssentials
                 for (int i = 0; i < PeAnnotation.Graph.X.Length(); i++)
                 {
                     PointF at = ToPixel(PeAnnotation.Graph.Axis[i], PeAnnotation.Graph.X[i], PeAnnotation.Graph.Y[i], xRange);
-                    using (Pen pen = new Pen(Color.FromArgb(255, PeAnnotation.Graph.Color[i]), 2f))
+                    using (Brush brush = new SolidBrush(Color.FromArgb(255, PeAnnotation.Graph.Color[i])))
                     {
-                        g.DrawRectangle(pen, at.X - 4, at.Y - 4, 8, 8);
+                        g.FillRectangle(brush, at.X - 4, at.Y - 4, 8, 8);
+                        g.DrawRectangle(Pens.Black, at.X - 4, at.Y - 4, 8, 8);
                     }
                 }
                 for (int i = 0; i < PeAnnotation.Line.XAxis.Length(); i++)
