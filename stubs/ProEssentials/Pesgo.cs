@@ -279,6 +279,8 @@ namespace Gigasoft.ProEssentials
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            // A click gives the chart the keys, for panning with Left and Right.
+            Focus();
             PeUserInterface.Cursor.LastMouseMove = e.Location;
             if (e.Button == MouseButtons.Left && PeUserInterface.Allow.Zooming != AllowZooming.None)
             {
@@ -404,12 +406,6 @@ namespace Gigasoft.ProEssentials
                 PeHorzScroll?.Invoke(this, new ScrollEventArgs());
             }
             base.OnKeyDown(e);
-        }
-
-        protected override void OnMouseEnter(EventArgs e)
-        {
-            Focus();
-            base.OnMouseEnter(e);
         }
 
         internal void UndoZoom()
