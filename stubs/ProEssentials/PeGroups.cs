@@ -153,6 +153,8 @@ namespace Gigasoft.ProEssentials
             internal ConfigureGroup(Pesgo a_owner) { m_owner = a_owner; }
 
             public ManualScaleControl ManualScaleControlX { get; set; }
+            /// <summary>MinMax is in force once both X limits have been given.</summary>
+            internal bool ManualXInForce { get { return ManualScaleControlX == ManualScaleControl.MinMax && m_minX.HasValue && m_maxX.HasValue; } }
             public double ManualMinX { get { return m_minX ?? m_owner.GetXRange()[0]; } set { m_minX = value; } }
             public double ManualMaxX { get { return m_maxX ?? m_owner.GetXRange()[1]; } set { m_maxX = value; } }
             public double ManualMinY

@@ -122,7 +122,7 @@ namespace Gigasoft.ProEssentials
         /// </summary>
         internal double[] GetXRange()
         {
-            if (PeGrid.Configure.ManualScaleControlX == ManualScaleControl.MinMax)
+            if (PeGrid.Configure.ManualXInForce)
                 return new double[] { PeGrid.Configure.ManualMinX, PeGrid.Configure.ManualMaxX };
             if (m_zoomed) return new double[] { m_zoomMinX, m_zoomMaxX };
             double min = double.MaxValue, max = double.MinValue, x, y;
