@@ -238,9 +238,9 @@ namespace TimeSeriesDataEditor
                     // Max throws on an empty list, so UseAsHeading needs HeadingRows of at least 1
                     // and no more than the line count.
                     int maxLength = lstDelimited.Select(n => n.Length).Max();
-                    string headLine = "";
                     for (int i = 0; i < maxLength; i++)
                     {
+                        string headLine = "";
                         foreach (string[] items in lstDelimited)
                         {
                             if (items.Length <= i)
@@ -248,6 +248,11 @@ namespace TimeSeriesDataEditor
                                 break;
                             }
                             headLine += " " + items[i];
+                        }
+                        // Column names must be unique: a repeated heading gets a trailing space.
+                        while (dt.Columns.Contains(headLine))
+                        {
+                            headLine += " ";
                         }
                         dt.Columns.Add(headLine);
                     }
@@ -368,9 +373,10 @@ namespace TimeSeriesDataEditor
                 }
                 foreach (var line in copiedData)
                 {
-                    // The leading tab is the row header's empty cell, which Mono's clipboard
-                    // content leaves out.
-                    fillDatable.Rows.Add((line.StartsWith("\t") ? line.Remove(0, 1) : line).Split('\t'));
+                    // A row with one cell more than the grid's columns starts with the row
+                    // header's empty cell, which Mono's clipboard content leaves out.
+                    string[] cells = line.Split('\t');
+                    fillDatable.Rows.Add(cells.Length > dataGridViewDelimited.ColumnCount ? cells.Skip(1).ToArray() : cells);
                 }
 
                 a_dg.DataSource = fillDatable;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TimeSeriesDataEditor
@@ -63,7 +64,7 @@ namespace TimeSeriesDataEditor
 
         #region Button Clicks
         /// <summary>
-        /// The series' points become the grid's rows in order. A cell that does not read is
+        /// The series' points become the grid's rows, a time series' in time order. A cell that does not read is
         /// refused, nothing is changed and the dialog stays open.
         /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
         /// Click handler would run), so a refusal cancels the close.
@@ -85,7 +86,7 @@ namespace TimeSeriesDataEditor
                 {
                     MessageBox.Show("Row " + (row.Index + 1) + " does not hold a valid " + ColumnFirst.HeaderText + " and " + ColumnSecond.HeaderText + ".");
                     this.DialogResult = DialogResult.None;
-                e.Cancel = true;
+                    e.Cancel = true;
                     return;
                 }
                 if (m_ts != null)
@@ -106,7 +107,7 @@ namespace TimeSeriesDataEditor
                     xyPoints.Add(new XYSeriesPoint(x, value));
                 }
             }
-            if (m_ts != null) m_ts.Data = tsPoints; else m_xySeries.data = xyPoints;
+            if (m_ts != null) m_ts.Data = tsPoints.OrderBy(n => n.Time).ToList(); else m_xySeries.data = xyPoints;
         }
         #endregion END Button Clicks
 

@@ -163,23 +163,25 @@ namespace TimeSeriesDataEditor
 
         /// <summary>
         /// Writes the checked series of this list in the style ReadDataCsv reads: a row of series
-        /// names, a header row, one row per time with each series' value there (or empty), and a
-        /// blank line.
+        /// names (only for the first checked list, as the reader takes the file's first row as
+        /// labels), a header row, one row per time with each series' value there (or empty), and
+        /// a blank line.
         /// </summary>
         internal void WriteDataCsv(StreamWriter a_sw)
         {
             List<TimeSeries> checkedTs = getCheckedTimeSeries();
             SortedSet<DateTime> times = new SortedSet<DateTime>();
-            a_sw.Write("Date and Time");
+            bool labels = TimeSeriesProject.getCheckedTimeSeriesLists().IndexOf(this) == 0;
+            if (labels) a_sw.Write("Date and Time");
             foreach (TimeSeries ts in checkedTs)
             {
-                a_sw.Write("," + ts.Name);
+                if (labels) a_sw.Write("," + ts.Name);
                 foreach (TimeSeriesPoint pt in ts.Data)
                 {
                     times.Add(pt.Time);
                 }
             }
-            a_sw.Write("\nDate and Time");
+            a_sw.Write((labels ? "\n" : "") + "Date and Time");
             foreach (TimeSeries ts in checkedTs)
             {
                 a_sw.Write("," + Name + " (" + Units + ")");

@@ -142,31 +142,22 @@ namespace Gigasoft.ProEssentials
     public class PeGrid
     {
         /// <summary>
-        /// Manual scale limits. Where never set, each reads as the chart's current range: Y on
-        /// PeGrid.WorkingAxis, X across the plot.
+        /// Manual scale limits. X limits not in force read as the range drawn; the Y limits read
+        /// as the current range of PeGrid.WorkingAxis.
         /// </summary>
         public class ConfigureGroup
         {
             private readonly Pesgo m_owner;
             private double? m_minX, m_maxX;
-            private readonly PeList<double?> m_minY = new PeList<double?>(), m_maxY = new PeList<double?>();
             internal ConfigureGroup(Pesgo a_owner) { m_owner = a_owner; }
 
             public ManualScaleControl ManualScaleControlX { get; set; }
             /// <summary>MinMax is in force once both X limits have been given.</summary>
             internal bool ManualXInForce { get { return ManualScaleControlX == ManualScaleControl.MinMax && m_minX.HasValue && m_maxX.HasValue; } }
-            public double ManualMinX { get { return m_minX ?? m_owner.GetXRange()[0]; } set { m_minX = value; } }
-            public double ManualMaxX { get { return m_maxX ?? m_owner.GetXRange()[1]; } set { m_maxX = value; } }
-            public double ManualMinY
-            {
-                get { return m_minY[m_owner.PeGrid.WorkingAxis] ?? m_owner.GetYRange(m_owner.PeGrid.WorkingAxis)[0]; }
-                set { m_minY[m_owner.PeGrid.WorkingAxis] = value; }
-            }
-            public double ManualMaxY
-            {
-                get { return m_maxY[m_owner.PeGrid.WorkingAxis] ?? m_owner.GetYRange(m_owner.PeGrid.WorkingAxis)[1]; }
-                set { m_maxY[m_owner.PeGrid.WorkingAxis] = value; }
-            }
+            public double ManualMinX { get { return ManualXInForce ? m_minX.Value : m_owner.GetXRange()[0]; } set { m_minX = value; } }
+            public double ManualMaxX { get { return ManualXInForce ? m_maxX.Value : m_owner.GetXRange()[1]; } set { m_maxX = value; } }
+            public double ManualMinY { get { return m_owner.GetYRange(m_owner.PeGrid.WorkingAxis)[0]; } }
+            public double ManualMaxY { get { return m_owner.GetYRange(m_owner.PeGrid.WorkingAxis)[1]; } }
         }
         /// <summary>The frame of the last zoom: X range, and the axis and Y value of each corner.</summary>
         public class ZoomGroup

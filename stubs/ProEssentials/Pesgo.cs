@@ -367,11 +367,16 @@ namespace Gigasoft.ProEssentials
 
         /// <summary>
         /// Makes the CustomMenuText entries the context menu, which Windows Forms shows on the right
-        /// click; choosing one raises PeCustomMenu with its index.
+        /// click; choosing one raises PeCustomMenu with its index. While zoomed, Undo Zoom comes
+        /// first unless Menu.UndoZoom hides it.
         /// </summary>
         private void SetCustomMenu()
         {
             ContextMenuStrip menu = new ContextMenuStrip();
+            if (m_zoomed && PeUserInterface.Menu.UndoZoom != MenuControl.Hide)
+            {
+                menu.Items.Add("Undo Zoom", null, (sender, args) => UndoZoom());
+            }
             for (int i = 0; i < PeUserInterface.Menu.CustomMenuText.Length(); i++)
             {
                 string text = PeUserInterface.Menu.CustomMenuText[i];

@@ -144,6 +144,13 @@ namespace TimeSeriesDataEditor.Tests
                 main.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Show All Data").PerformClick();
                 Assert.Equal(Gigasoft.ProEssentials.Enums.ManualScaleControl.None, main.PeGrid.Configure.ManualScaleControlX);
                 Assert.False(overview.PeAnnotation.Show);
+
+                // A point added after that lands where it was clicked, outside the old interval.
+                Ui.Click(form, "toolStripAddPointsButton");
+                Point at = Ui.Pixel(main, 0, Ui.T(3, 30), 36);
+                Ui.Mouse(main, "OnMouseMove", MouseButtons.None, at);
+                Ui.Mouse(main, "OnMouseClick", MouseButtons.Left, at);
+                Assert.Equal(Ui.T(3, 30).ToOADate(), b.Data[4].Time.ToOADate(), 2);
                 Ui.Close(form);
             });
         }
@@ -186,6 +193,22 @@ namespace TimeSeriesDataEditor.Tests
                     .Invoke(main, new object[] { new KeyEventArgs(Keys.Right) });
                 Assert.Equal(min + (max - min) / 10, main.PeGrid.Zoom.MinX, 6);
                 Assert.Equal(main.PeGrid.Zoom.MinX, overview.PeAnnotation.Line.XAxis[0]);
+
+                // The time-series charts hide the control's Undo Zoom; the XY chart offers it.
+                Ui.Mouse(main, "OnMouseDown", MouseButtons.Right, new Point(100, 100));
+                Assert.DoesNotContain(main.ContextMenuStrip.Items.Cast<ToolStripItem>(), i => i.Text == "Undo Zoom");
+                XYSeries xy = new XYSeries(null, true) { name = "Rating", selected = true };
+                xy.data.Add(new XYSeriesPoint(1, 2));
+                xy.data.Add(new XYSeriesPoint(3, 6));
+                Ui.Call(form, "updateTreeWindow");
+                Ui.Call(form, "updateAllPlots");
+                Pesgo xyChart = Ui.Get<Pesgo>(form, "XYSeriesSGraph");
+                double whole = xyChart.PeGrid.Configure.ManualMinX;
+                Drag(xyChart, new Point(xyChart.Width / 3, xyChart.Height / 3), new Point(xyChart.Width * 2 / 3, xyChart.Height * 2 / 3));
+                Assert.NotEqual(whole, xyChart.PeGrid.Configure.ManualMinX);
+                Ui.Mouse(xyChart, "OnMouseDown", MouseButtons.Right, new Point(100, 100));
+                xyChart.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Undo Zoom").PerformClick();
+                Assert.Equal(whole, xyChart.PeGrid.Configure.ManualMinX);
                 Ui.Close(form);
             });
         }

@@ -268,13 +268,13 @@ namespace TimeSeriesDataEditor.Tests
                     Assert.True(grid.Rows[2].ReadOnly);
                     grid.Rows[1].Cells[1].Value = "20";
                     grid.Rows[2].Cells[1].Value = "50";
-                    grid.Rows.Add("2020-01-01 05:00:00", "7");
+                    grid.Rows.Add("2019-12-31 23:00:00", "7");
                     grid.Rows.RemoveAt(0);
                 });
                 Ui.Click(form, "editValuesToolStripMenuItem");
-                // The locked point keeps its value.
-                Assert.Equal(new[] { 20.0, 3, 7 }, Ui.Values(ts));
-                Assert.Equal(Ui.T(5), ts.Data[2].Time);
+                // The locked point keeps its value; the added row is stored in time order.
+                Assert.Equal(new[] { 7.0, 20, 3 }, Ui.Values(ts));
+                Assert.Equal(Ui.T(0).AddHours(-1), ts.Data[0].Time);
 
                 Ui.SelectNode(form, xy.treeNode);
                 Ui.ExpectDialog<EditTsValues>(d =>

@@ -21,7 +21,8 @@ namespace TimeSeriesDataEditor.Tests
             {
                 string[] field = a_fields[i].Split('|');
                 mapping[i, 0].Value = field[0];
-                if (field.Length > 1) { mapping[i, 1].Value = field[1]; mapping[i, 2].Value = field[2]; }
+                if (field.Length > 1) mapping[i, 1].Value = field[1];
+                if (field.Length > 2) mapping[i, 2].Value = field[2];
             }
             Ui.Get<ComboBox>(a_wizard, "comboBoxTimeSeriesList").Text = a_list;
         }
@@ -29,7 +30,8 @@ namespace TimeSeriesDataEditor.Tests
         [Fact]
         public void CsvImportedThroughTheWizardWithDelimitedColumns()
         {
-            string path = Ui.TempFile(".csv", "2020-01-01 00:00:00,1.5,7\n2020-01-01 01:00:00,2.5,8\n");
+            // A heading row, repeated headings, and a row whose first cell is empty.
+            string path = Ui.TempFile(".csv", "Id,Time,Flow,Flow\nA,2020-01-01 00:00:00,1.5,7\n,2020-01-01 01:00:00,2.5,8\n");
             Ui.Run(() =>
             {
                 MainFrm form = Ui.NewMainFrm();
@@ -37,13 +39,16 @@ namespace TimeSeriesDataEditor.Tests
                 Ui.ExpectDialog<FileImportWizard>(d =>
                 {
                     Ui.Get<CheckBox>(d, "checkBoxComma").Checked = true;
-                    Map(d, "Flow", "Date", "Value|cms|North", "Value|cms|South");
+                    Ui.Get<DomainUpDown>(d, "domainUpDownImportRow").SelectedItem = "1";
+                    Ui.Get<CheckBox>(d, "checkBoxHeader").Checked = true;
+                    // The series take their names from the headings; the second is renamed.
+                    Map(d, "Flow", "Nothing", "Date", "Value|cms", "Value|cms|South");
                 });
                 Ui.Call(form, "handleFileOpen", path);
                 TimeSeriesList list = Assert.Single(TimeSeriesProject.m_theList);
                 Assert.Equal("Flow", list.Name);
                 Assert.Equal("cms", list.Units);
-                Assert.Equal(new[] { "North", "South" }, list.tsList.Select(t => t.Name));
+                Assert.Equal(new[] { " Flow", "South" }, list.tsList.Select(t => t.Name));
                 Assert.Equal(new[] { Ui.T(0), Ui.T(1) }, list.tsList[0].Data.Select(p => p.Time));
                 Assert.Equal(new[] { 1.5, 2.5 }, Ui.Values(list.tsList[0]));
                 Assert.Equal(new[] { 7.0, 8 }, Ui.Values(list.tsList[1]));

@@ -139,6 +139,8 @@ namespace TimeSeriesDataEditor.Tests
                 TimeSeries a = Ui.Series(ref flow, "A", 1, 2, 3);
                 a.Data[1].Locked = true;
                 Ui.Series(ref flow, "B", 5);
+                TimeSeriesList stage = new TimeSeriesList("Stage", "m");
+                Ui.Series(ref stage, "S", 4).Data[0].SetTimeValue(Ui.T(2), 4);
                 new XYSeries(null, true) { name = "Rating" }.data.Add(new XYSeriesPoint(1, 2));
                 Ui.Call(form, "updateTreeWindow");
 
@@ -154,7 +156,8 @@ namespace TimeSeriesDataEditor.Tests
                 Assert.Empty(TimeSeriesProject.m_theXYList);
 
                 Ui.Call(form, "handleFileOpen", ts);
-                TimeSeriesList list = Assert.Single(TimeSeriesProject.m_theList);
+                Assert.Equal(2, TimeSeriesProject.m_theList.Count);
+                TimeSeriesList list = TimeSeriesProject.m_theList[0];
                 Assert.Equal(new[] { "A", "B" }, list.tsList.Select(t => t.Name));
                 Assert.Equal(new[] { 1.0, 2, 3 }, Ui.Values(list.tsList[0]));
                 Assert.True(list.tsList[0].Data[1].Locked);
@@ -163,12 +166,15 @@ namespace TimeSeriesDataEditor.Tests
                 Ui.Call(form, "clearAllData");
                 Ui.ExpectMessage(DialogResult.No, "import this file");
                 Ui.Call(form, "handleFileOpen", csv);
-                list = Assert.Single(TimeSeriesProject.m_theList);
-                Assert.Equal("Flow", list.Name);
+                Assert.Equal(new[] { "Flow (cms)", "Stage (m)" }, TimeSeriesProject.m_theList.Select(l => l.Name + " (" + l.Units + ")"));
+                list = TimeSeriesProject.m_theList[0];
                 Assert.Equal(2, list.tsList.Count);
                 Assert.Equal(new[] { 1.0, 2, 3 }, Ui.Values(list.tsList[0]));
                 // B has a value at the first time only.
                 Assert.Equal(new[] { 5.0 }, Ui.Values(list.tsList[1]));
+                TimeSeriesPoint s = Assert.Single(Assert.Single(TimeSeriesProject.m_theList[1].tsList).Data);
+                Assert.Equal(Ui.T(2), s.Time);
+                Assert.Equal(4, s.Value);
                 Ui.Close(form);
             });
         }
