@@ -64,8 +64,8 @@ namespace TimeSeriesDataEditor
 
         #region Button Clicks
         /// <summary>
-        /// The series' points become the grid's rows, a time series' in time order. A cell that does not read is
-        /// refused, nothing is changed and the dialog stays open.
+        /// The series' points become the grid's rows, a time series' in time order. A cell that
+        /// does not read is refused, nothing is changed and the dialog stays open.
         /// OK is taken as the dialog closes (under Mono the OK button starts closing it before its
         /// Click handler would run), so a refusal cancels the close.
         /// </summary>

@@ -57,7 +57,7 @@ namespace TimeSeriesDataEditor
                 {
                     MessageBox.Show("This line is not a date and time: " + line);
                     this.DialogResult = DialogResult.None;
-                e.Cancel = true;
+                    e.Cancel = true;
                     return;
                 }
                 times.Add(time);

@@ -162,29 +162,21 @@ namespace TimeSeriesDataEditor
         }
 
         /// <summary>
-        /// Writes the checked series of this list in the style ReadDataCsv reads: a row of series
-        /// names (only for the first checked list, as the reader takes the file's first row as
-        /// labels), a header row, one row per time with each series' value there (or empty), and
-        /// a blank line.
+        /// Writes the checked series of this list in the style ReadDataCsv reads: a header row, one
+        /// row per time with each series' value there (or empty), and a blank line.
         /// </summary>
         internal void WriteDataCsv(StreamWriter a_sw)
         {
             List<TimeSeries> checkedTs = getCheckedTimeSeries();
             SortedSet<DateTime> times = new SortedSet<DateTime>();
-            bool labels = TimeSeriesProject.getCheckedTimeSeriesLists().IndexOf(this) == 0;
-            if (labels) a_sw.Write("Date and Time");
+            a_sw.Write("Date and Time");
             foreach (TimeSeries ts in checkedTs)
             {
-                if (labels) a_sw.Write("," + ts.Name);
+                a_sw.Write("," + Name + " (" + Units + ")");
                 foreach (TimeSeriesPoint pt in ts.Data)
                 {
                     times.Add(pt.Time);
                 }
-            }
-            a_sw.Write((labels ? "\n" : "") + "Date and Time");
-            foreach (TimeSeries ts in checkedTs)
-            {
-                a_sw.Write("," + Name + " (" + Units + ")");
             }
             a_sw.Write("\n");
             foreach (DateTime time in times)

@@ -521,6 +521,16 @@ namespace TimeSeriesDataEditor
         internal static void WriteDataCsv(System.IO.StreamWriter a_sw)
         {
             List<TimeSeriesList> checkedLists = getCheckedTimeSeriesLists();
+            //ReadDataCsv takes the first row as labels, so it is written once, above every list
+            if (checkedLists.Count != 0)
+            {
+                a_sw.Write("Date and Time");
+                foreach (TimeSeries ts in getAllCheckedTimeSeries())
+                {
+                    a_sw.Write("," + ts.Name);
+                }
+                a_sw.Write("\n");
+            }
             foreach (TimeSeriesList tsLists in checkedLists)
             {
                 tsLists.WriteDataCsv(a_sw);

@@ -492,7 +492,6 @@ namespace Gigasoft.ProEssentials
             public string SubTitle { get { return m_owner.PeString.SubTitle; } set { m_owner.PeString.SubTitle = value; } }
             public string XAxisLabel { get { return m_owner.PeString.XAxisLabel; } set { m_owner.PeString.XAxisLabel = value; } }
             public bool MarkDataPoints { get { return m_owner.PePlot.MarkDataPoints; } set { m_owner.PePlot.MarkDataPoints = value; } }
-            public SGraphPlottingMethod Method { get { return m_owner.PePlot.Method; } set { m_owner.PePlot.Method = value; } }
         }
     }
 }
