@@ -166,7 +166,7 @@ namespace TimeSeriesDataEditor
         private void SeperateString()
         {
             // dt is replaced on every call, even in break-point mode where nothing else runs here;
-            // FillFormatGrid's break-point branch adds its columns to this table.
+            // FillFormatGrid's break-point branch fills its own table, dt2.
             dt = new DataTable();
 
             if (m_breakPointsLocked)
@@ -235,9 +235,9 @@ namespace TimeSeriesDataEditor
                     {
                         lstDelimited.Add(lines[i].Split(delimiters.ToArray()));
                     }
-                    // Max throws on an empty list, so UseAsHeading needs HeadingRows of at least 1
-                    // and no more than the line count.
-                    int maxLength = lstDelimited.Select(n => n.Length).Max();
+                    // With HeadingRows at 0 there is no heading row, so no column is named here and
+                    // the rows below add their own. HeadingRows must be no more than the line count.
+                    int maxLength = lstDelimited.Select(n => n.Length).DefaultIfEmpty().Max();
                     for (int i = 0; i < maxLength; i++)
                     {
                         string headLine = "";
@@ -267,7 +267,7 @@ namespace TimeSeriesDataEditor
                     {
                         if (!m_useAsHeading || m_headingRows == 0)
                         {
-                            for (int j = 0; j < m_seperatedData.Last().Length; j++)
+                            for (int j = dt.Columns.Count; j < m_seperatedData.Last().Length; j++)
                             {
                                 dt.Columns.Add("");
                             }
@@ -363,9 +363,9 @@ namespace TimeSeriesDataEditor
                 dataGridViewDelimited.SelectAll();
                 Clipboard.SetDataObject(dataGridViewDelimited.GetClipboardContent());
                 string s = Clipboard.GetText();
-                // Clipboard text separates rows with "\r\n", so splitting on '\n' leaves '\r' at
-                // the end of a row's last field.
-                string[] copiedData = s.Split('\n');
+                // Clipboard text separates rows with "\r\n", which is taken off with the row's
+                // separator so that a row's last field keeps no '\r'.
+                string[] copiedData = s.Replace("\r\n", "\n").Split('\n');
                 DataTable fillDatable = new DataTable("Formatted Data");
                 for (int i = 0; i < dataGridViewDelimited.ColumnCount; i++)
                 {
@@ -395,7 +395,7 @@ namespace TimeSeriesDataEditor
                 for (int i = 0; i <= tempBreakPoints.Count; i++)
                 {
                     a_mdg.Columns.Add("", "");
-                    dt.Columns.Add("Column " + i);
+                    dt2.Columns.Add("Column " + i);
                 }
 
                 a_mdg.Rows.Add(3);
@@ -443,7 +443,7 @@ namespace TimeSeriesDataEditor
                         lastSuccesful = (int)((tempPoint.X) / m_Font.SizeInPoints);
                         if (lastSuccesful > lines[i].Length)
                         {
-                            lastSuccesful = lines[i].Length - 1;
+                            lastSuccesful = lines[i].Length;
                         }
                         int currSum = (int)gr.MeasureString(lines[i].Substring(0, lastSuccesful), m_Font).Width;
 
@@ -490,7 +490,8 @@ namespace TimeSeriesDataEditor
 
                         if (lines[i].Length < lastSuccesful + 1)
                         {
-                            currSumAfter = (int)gr.MeasureString(lines[i].Substring(0, lastSuccesful + 1), m_Font).Width;
+                            // The cut is at the line's end: there is no next character to take.
+                            currSumAfter = (int)gr.MeasureString(lines[i], m_Font).Width;
                         }
                         else
                         {
@@ -523,7 +524,7 @@ namespace TimeSeriesDataEditor
                         }
                         if (lastSuccesful > lines[i].Length)
                         {
-                            lastSuccesful = lines[i].Length - 1;
+                            lastSuccesful = lines[i].Length;
                         }
 
                         // Each column runs from the previous cut to this one; lastlastSucc carries
@@ -555,12 +556,13 @@ namespace TimeSeriesDataEditor
                     }
                     else if (i >= m_headingRows) //Enter the section of proper data
                     {
-                        dt.Rows.Add(temp);
+                        dt2.Rows.Add(temp);
                     }
 
                 }
 
-                a_dg.DataSource = dt;
+                gr.Dispose();
+                a_dg.DataSource = dt2;
 
                 // FillComplete is raised only by the break-point branch, before sort modes are
                 // set.
@@ -664,7 +666,8 @@ namespace TimeSeriesDataEditor
             for (int i = 0; i < m_breakPoints.Count; i++)
             {
                 // Removes at most one point per double-click.
-                if (m_breakPoints[i].CheckIfSelected(e.Location, ((int)m_Font.Size)))
+                // Break points hold content X, so the scroll is added as in MouseDown.
+                if (m_breakPoints[i].CheckIfSelected(new Point(e.Location.X + scrlPosX, e.Location.Y), ((int)m_Font.Size)))
                 {
                     m_breakPoints.Remove(m_breakPoints[i]);
                     DrawingPane.Invalidate();
@@ -717,9 +720,9 @@ namespace TimeSeriesDataEditor
                 // m_pen is shared across paints; width here and color after the loop are reset so
                 // the next paint starts with a 2 px black pen.
                 m_pen.Width = 2.0f;
-                // start stays 0 and end moves with scrolling; rows whose y falls above 45 are
-                // skipped so text never covers the ruler.
-                for (int i = start; i < end; i++)
+                // start stays 0 and end moves with scrolling, bounded by the line count; rows whose
+                // y falls above 45 are skipped so text never covers the ruler.
+                for (int i = start; i < end && i < m_linesText.Length; i++)
                 {
                     float x = 5 - scrlPosX;
                     float y = 45 - scrlPosY + i * (m_lineSpacing + fntSizeInPixY);
@@ -736,6 +739,7 @@ namespace TimeSeriesDataEditor
                                 m_pen.Color = Color.Green;
 
                                 e.Graphics.DrawString(m_linesText[i], headerFont, m_pen.Brush, x, y);
+                                headerFont.Dispose();
                             }
                             else
                             {
@@ -743,6 +747,7 @@ namespace TimeSeriesDataEditor
                                 m_pen.Color = Color.Black;
 
                                 e.Graphics.DrawString(m_linesText[i], headerFont, m_pen.Brush, x, y);
+                                headerFont.Dispose();
                             }
                         }
                         else

@@ -82,16 +82,16 @@ namespace TimeSeriesDataEditor
             try
             {
                 // This only reacts to edits in row 1. It copies the edited row 1 content into row
-                // 1 of every other column whose type cell in dataGridViewMapField reads "Value".
+                // 1 of every other column whose type cell reads "Value".
                 if (e.RowIndex == 1)
                 {
-                    foreach (DataGridViewCell dgvc in dataGridViewMapField.Rows[0].Cells)
+                    foreach (DataGridViewCell dgvc in dataGridViewMappingColumns.Rows[0].Cells)
                     {
                         if (dgvc.Value != null && dgvc.Value.ToString() == "Value")
                         {
                             if (e.ColumnIndex != dgvc.ColumnIndex)
                             {
-                                dataGridViewMapField[dgvc.ColumnIndex, 1].Value = dataGridViewMapField[e.ColumnIndex, e.RowIndex].Value;
+                                dataGridViewMappingColumns[dgvc.ColumnIndex, 1].Value = dataGridViewMappingColumns[e.ColumnIndex, e.RowIndex].Value;
                             }
                         }
                     }
@@ -159,7 +159,9 @@ namespace TimeSeriesDataEditor
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tabControl1.SelectedTab == tabControl1.TabPages[1] && buttonNext.Enabled == false)
+            // Next is still enabled while the tab changes from Select Format, by a click on the
+            // header or by Next, so the grids are filled then.
+            if (tabControl1.SelectedTab == tabControl1.TabPages[1] && buttonNext.Enabled == true)
             {
                 try
                 {
@@ -480,24 +482,25 @@ namespace TimeSeriesDataEditor
                 // Create new time series list with file information
                 if (comboBoxTimeSeriesList.SelectedItem != null)
                 {
+                    TimeSeriesList existingList = comboBoxTimeSeriesList.SelectedItem as TimeSeriesList;
+                    int seriesCount = existingList.tsList.Count;
                     try
                     {
-                        RetrieveTimeSeries(comboBoxTimeSeriesList.SelectedItem as TimeSeriesList, ref dateFieldLocations, ref valueLocation, isFullDate);
+                        RetrieveTimeSeries(existingList, ref dateFieldLocations, ref valueLocation, isFullDate);
                     }
                     catch (Exception ex)
                     {
                         Console.Write(ex.Message);
-                        // When adding to an existing list fails, the last list is removed only if
-                        // its name matches the combo text. No message is shown and the method
-                        // still returns true.
-                        if (TimeSeriesProject.m_theList.Count != 0 && TimeSeriesProject.m_theList[TimeSeriesProject.m_theList.Count - 1].Name == comboBoxTimeSeriesList.Text)
-                        {
-                            TimeSeriesProject.m_theList.RemoveAt(TimeSeriesProject.m_theList.Count - 1);
-                        }
+                        // When adding to an existing list fails, the series this import added to
+                        // it are taken out again; the list and its own series stay.
+                        existingList.tsList.RemoveRange(seriesCount, existingList.tsList.Count - seriesCount);
+                        MessageBox.Show("Time series generation failed : " + ex.Message);
+                        return false;
                     }
                 }
                 else
                 {
+                    int listCount = TimeSeriesProject.m_theList.Count;
                     try
                     {
                         // The constructed object is not kept. The next line takes the new list as
@@ -508,10 +511,10 @@ namespace TimeSeriesDataEditor
                     }
                     catch (Exception ex)
                     {
-                        // If the import fails, the last list is removed, but only when its name
-                        // matches the entered name. This way a failed import does not leave an
-                        // empty list behind.
-                        if (TimeSeriesProject.m_theList[TimeSeriesProject.m_theList.Count - 1].Name == comboBoxTimeSeriesList.Text)
+                        // If the import fails after the new list was made, that list is removed, but
+                        // only when its name matches the entered name. This way a failed import
+                        // does not leave an empty list behind.
+                        if (TimeSeriesProject.m_theList.Count > listCount && TimeSeriesProject.m_theList[TimeSeriesProject.m_theList.Count - 1].Name == comboBoxTimeSeriesList.Text)
                         {
                             TimeSeriesProject.m_theList.RemoveAt(TimeSeriesProject.m_theList.Count - 1);
                         }
@@ -583,9 +586,11 @@ namespace TimeSeriesDataEditor
                         // The parts are reset for every row, so values from the previous row never
                         // carry over.
                         year = 0; month = 0; day = 0; hour = 0; minute = 0; second = 0;
+                        // Reset once a row, so a part that failed still counts after a later part
+                        // reads.
+                        isNotNumber = false;
                         for (int i = 0; i < a_dateFieldLocations.Count; i++)
                         {
-                            isNotNumber = false;
                             try
                             {
                                 // The position in the list decides the date part: 0 year, 1 month,
@@ -649,7 +654,9 @@ namespace TimeSeriesDataEditor
                                 ts.Data.Add(new TimeSeriesPoint(dtDateTimeValue, Double.Parse(dataGridViewMapField[a_valueLocations[seriesIndex], j].Value.ToString()), false, false));
                             }
                         }
-                        if (!fullDateField && !string.IsNullOrEmpty(dataGridViewMapField[a_valueLocations[seriesIndex], j].Value.ToString()))
+                        // A row whose date parts make no date keeps the default DateTime and is
+                        // skipped, as in full-date mode.
+                        if (!fullDateField && dtDateTimeValue != new DateTime() && !string.IsNullOrEmpty(dataGridViewMapField[a_valueLocations[seriesIndex], j].Value.ToString()))
                         {
                             ts.Data.Add(new TimeSeriesPoint(dtDateTimeValue, Double.Parse(dataGridViewMapField[a_valueLocations[seriesIndex], j].Value.ToString()), false, false));
                         }

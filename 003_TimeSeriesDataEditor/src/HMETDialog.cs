@@ -239,7 +239,7 @@ namespace TimeSeriesDataEditor
                 else
                     row += "\t9999.99";
 
-                // A failed write shows a message and the loop moves on to the next hour.
+                // A failed write shows a message and ends the save, which then counts as cancelled.
                 try
                 {
                     if (!String.IsNullOrEmpty(row))
@@ -248,6 +248,8 @@ namespace TimeSeriesDataEditor
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                    return;
                 }
                 minDate = minDate.AddHours(1);
                 

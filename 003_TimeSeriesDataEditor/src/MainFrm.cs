@@ -1911,9 +1911,13 @@ using Gigasoft.ProEssentials.Enums;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 string FileName = saveFileDialog1.FileName;
-                StreamWriter myFile = new StreamWriter(FileName);
+                StreamWriter myFile = null;
+                // Set once the chosen format is written; a generator dialog cancelled or an
+                // extension none of the branches handles saves nothing.
+                bool saved = false;
                 try
                 {
+                    myFile = new StreamWriter(FileName);
                     if (myFile != null)
                     {
                         if (FileIo.GetFileExtension(FileName) == "csv")
@@ -1921,12 +1925,14 @@ using Gigasoft.ProEssentials.Enums;
                             TimeSeriesProject.WriteDataCsv(myFile);
                             myFile.Flush();
                             myFile.Close();
+                            saved = true;
                         }
                         else if (FileIo.GetFileExtension(FileName) == "ts")
                         {
                             TimeSeriesProject.WriteData(myFile);
                             myFile.Flush();
                             myFile.Close();
+                            saved = true;
                         }
                         else if (FileIo.GetFileExtension(FileName) == "gag")
                         {
@@ -1939,6 +1945,7 @@ using Gigasoft.ProEssentials.Enums;
                             if (a_gssha.DialogResult == System.Windows.Forms.DialogResult.OK)
                             {
                                 a_gssha.Close();
+                                saved = true;
                             }
                             myFile.Flush();
                             myFile.Close();
@@ -1950,6 +1957,7 @@ using Gigasoft.ProEssentials.Enums;
                             if (a_sys.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
                                 a_sys.Close();
+                                saved = true;
                             }
                             myFile.Flush();
                             myFile.Close();
@@ -1961,20 +1969,28 @@ using Gigasoft.ProEssentials.Enums;
                             if (a_hmt.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
                                 a_hmt.Close();
+                                saved = true;
                             }
                             myFile.Flush();
                             myFile.Close();
                         }
                         
                     }
-                    // True is returned whenever the dialog was accepted and no exception was
-                    // thrown, whichever extension was chosen. saveBeforeDeletingAllData takes that
-                    // as a completed save.
-                    return true;
+                    // True is returned only when the chosen format was written.
+                    // saveBeforeDeletingAllData takes that as a completed save.
+                    return saved;
                 }
                 catch (Exception exc)
                 {
                     MessageBox.Show("Error: Could not write the file " + FileName.Substring(FileName.LastIndexOf('\\') + 1) + " from disk.  More information: " + exc.Message);
+                }
+                finally
+                {
+                    // The writer is closed however the save ended, so the file is never left open.
+                    if (myFile != null)
+                    {
+                        myFile.Close();
+                    }
                 }
             }
             return false;
@@ -2480,6 +2496,13 @@ using Gigasoft.ProEssentials.Enums;
 
             //get the interpolation
             TimeSpan a_timeIncr = TimeSpan.FromMinutes(interpolationStep);
+            // The loop below only ends once the time passes the last point, so a step of zero or
+            // less (or under a millisecond) is refused before the series is touched.
+            if (a_timeIncr <= TimeSpan.Zero)
+            {
+                MessageBox.Show("The interpolation time must be greater than zero.");
+                return;
+            }
             // a_tsPoints must be a separate list from a_ts.Data, because Data is cleared below and
             // the interpolator still needs the original points.
             TimeSeriesInterpolate a_interpEval = new TimeSeriesInterpolate(a_tsPoints);
@@ -2496,7 +2519,7 @@ using Gigasoft.ProEssentials.Enums;
             DateTime lastDateTime = a_tsPoints[a_tsPoints.Count - 1].Time;
             double interpolatedValue = 0;
             TimeSeriesPoint ptToAdd;
-            // The step must be positive, because the loop only ends once the time passes
+            // The step is positive here, because the loop only ends once the time passes
             // lastDateTime. For example, points at 10:00 and 11:00 with a 15 minute step produce
             // 10:00, 10:15, 10:30 and 10:45. The loop stops before 11:00 because of the strict <.
             while (firstDateTime < lastDateTime)
@@ -2972,7 +2995,9 @@ using Gigasoft.ProEssentials.Enums;
                     selectList.Close();
                     updateTreeWindow();
               }
+              selectList.Dispose();
           }
+          propForm.Dispose();
         }
 
         private void newXYSeriesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -3098,11 +3123,12 @@ using Gigasoft.ProEssentials.Enums;
 
         private void handleFileOpen(string a_fileName)
         {
+            StreamReader myFile = null;
             try
             {
 
                 //read the data
-                StreamReader myFile = File.OpenText(a_fileName);
+                myFile = File.OpenText(a_fileName);
 
                 if (myFile != null)
                 {
@@ -3181,6 +3207,15 @@ using Gigasoft.ProEssentials.Enums;
             catch (Exception exc)
             {
                 MessageBox.Show("Error: Could not read the file " + a_fileName + " from disk.  " + exc.Message);
+            }
+            finally
+            {
+                // Closed here too when a reader or the import wizard throws, so the file is not
+                // left open.
+                if (myFile != null)
+                {
+                    myFile.Close();
+                }
             }
         }
 

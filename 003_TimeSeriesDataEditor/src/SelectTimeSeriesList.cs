@@ -115,8 +115,8 @@ namespace TimeSeriesDataEditor
 
         #region Button Clicks
         /// <summary>
-        /// OkButton carries DialogResult.OK, so the dialog closes with OK after this handler, even
-        /// after the message below.
+        /// OkButton carries DialogResult.OK; after the message below the result is reset, so the
+        /// dialog does not close with OK when no list was defined.
         /// </summary>
         private void OkButton_Click(object sender, EventArgs e)
         {
@@ -144,6 +144,7 @@ namespace TimeSeriesDataEditor
             if (nextTsList == null)
             {
                 MessageBox.Show("You must define a time series list.");
+                this.DialogResult = DialogResult.None;
             }
             else
             {

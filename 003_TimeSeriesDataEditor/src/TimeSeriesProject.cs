@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace TimeSeriesDataEditor
@@ -138,6 +139,7 @@ namespace TimeSeriesDataEditor
             else
             {
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                binaryFormatter.Binder = new ProjectBinder();
                 SerializableProject sp = (SerializableProject) binaryFormatter.Deserialize(a_sr.BaseStream);
                 m_theList.AddRange(sp.m_List);
                 m_theXYList.AddRange(sp.m_theXYList);
@@ -313,7 +315,7 @@ namespace TimeSeriesDataEditor
                         int.TryParse(rowElements[8], out cyclical);
                         int.TryParse(rowElements[9], out firstX);
                         xYSeries.incrementalX = incrementX;
-                        xYSeries.firstX = startX;
+                        xYSeries.firstX = firstX;
                         xYSeries.percentChangeX = percentChangeX;
                         xYSeries.cyclic = cyclical;
                         if (xAbsAdjust == 0)
@@ -393,8 +395,8 @@ namespace TimeSeriesDataEditor
                             eventName = eventName + " " + letter;
                         }
                     }
-                    //Remove quotes
-                    eventName = eventName.Replace("\"", "");
+                    //Remove quotes, and the separator written before the first word
+                    eventName = eventName.Replace("\"", "").Trim();
 
                     if (eventName == "")
                     {
@@ -408,7 +410,7 @@ namespace TimeSeriesDataEditor
                         //Number of gages
                         nextLine = a_sr.ReadLine();
                         rowElements = nextLine.Split(new string[] { " " }, StringSplitOptions.None);
-                        if (rowElements[0].ToLower() == "nrgag" && rowElements.Length > 1)
+                        if (rowElements[0].ToLower() == "nrgag" && rowElements.Length > 1 && int.TryParse(rowElements[1], out numberOfGages))
                         {
                             numberOfGages = 99999;
                             int.TryParse(rowElements[1], out numberOfGages);
@@ -419,7 +421,10 @@ namespace TimeSeriesDataEditor
                                 if (rowElements[0].ToLower() == "nrpds" && rowElements.Length > 1)
                                 {
                                     numberOfPeriodsOfRainRate = 99999;
-                                    int.TryParse(rowElements[1], out numberOfPeriodsOfRainRate);
+                                    if (!int.TryParse(rowElements[1], out numberOfPeriodsOfRainRate))
+                                    {
+                                        numberOfPeriodsOfRainRate = 99999;
+                                    }
                                     if (numberOfPeriodsOfRainRate != 99999)
                                     {
                                         gagesTs = new List<TimeSeries>();
@@ -432,8 +437,8 @@ namespace TimeSeriesDataEditor
                                                 {
                                                     double latitude = 99999;
                                                     double longitude = 99999;
-                                                    double.TryParse(rowElements[1], out longitude);
-                                                    double.TryParse(rowElements[2], out latitude);
+                                                    double.TryParse(rowElements[1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude);
+                                                    double.TryParse(rowElements[2], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude);
                                                     if (latitude != 99999 && longitude != 99999)
                                                     {
                                                         gagesTs.Add(new TimeSeries(tsList, md, true));
@@ -482,7 +487,7 @@ namespace TimeSeriesDataEditor
                                                     DateTime tempTime = new DateTime(year, month, day, hour, minute, 0);
                                                     for (int j = 0; j < numberOfGages; j++)
                                                     {
-                                                        gagesTs[j].Data.Add(new TimeSeriesPoint(tempTime, double.Parse(rowElements[j + 6]), false, false));
+                                                        gagesTs[j].Data.Add(new TimeSeriesPoint(tempTime, double.Parse(rowElements[j + 6], CultureInfo.InvariantCulture), false, false));
                                                     }
                                                 }
                                             }

@@ -134,6 +134,11 @@ namespace TimeSeriesDataEditor.Tests
                 MainFrm form = WithSeries(out ts, 0, 60, 120);
                 ts.Data[0].SetSelected(true);
                 ts.Data[1].SetSelected(true);
+                // A step of zero is refused and the series stays as it was.
+                Ui.ExpectDialog<GetValueDialog>(d => Set(d, "textBoxValue", "0"));
+                Ui.ExpectMessage(DialogResult.OK, "greater than zero");
+                Ui.Click(form, "interpolateToolStripMenuItem");
+                Assert.Equal(new[] { 0.0, 60, 120 }, Ui.Values(ts));
                 GetValueDialog dialog = null;
                 Ui.ExpectDialog<GetValueDialog>(d =>
                 {

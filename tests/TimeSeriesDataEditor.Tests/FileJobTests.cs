@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using TimeSeriesDataEditor.GSSHA;
 using Xunit;
@@ -39,9 +41,12 @@ namespace TimeSeriesDataEditor.Tests
                 Ui.ExpectDialog<FileImportWizard>(d =>
                 {
                     Ui.Get<CheckBox>(d, "checkBoxComma").Checked = true;
-                    Ui.Get<DomainUpDown>(d, "domainUpDownImportRow").SelectedItem = "1";
+                    // Use as heading may be ticked while no row is a heading yet.
                     Ui.Get<CheckBox>(d, "checkBoxHeader").Checked = true;
-                    // The series take their names from the headings; the second is renamed.
+                    Ui.Get<DomainUpDown>(d, "domainUpDownImportRow").SelectedItem = "1";
+                    // Map Fields is opened by its tab header; the series take their names from
+                    // the headings, and the second is renamed.
+                    Ui.Get<TabControl>(d, "tabControl1").SelectedIndex = 1;
                     Map(d, "Flow", "Nothing", "Date", "Value|cms", "Value|cms|South");
                 });
                 Ui.Call(form, "handleFileOpen", path);
@@ -60,22 +65,36 @@ namespace TimeSeriesDataEditor.Tests
         [Fact]
         public void TxtImportedThroughTheWizardWithFixedWidthColumns()
         {
-            string path = Ui.TempFile(".txt", "2020-01-01 00:00:00  1.5\n2020-01-01 01:00:00  2.5\n");
+            string path = Ui.TempFile(".txt");
             Ui.Run(() =>
             {
+                // The break point goes after the date and time. A line no longer than the ruler
+                // puts it (as many characters as the break point's first guess) is split too.
+                int x;
+                string shortLine;
+                using (Form probe = new Form())
+                using (Graphics g = probe.CreateGraphics())
+                using (Font font = new Font("Calibri", 18.0F, FontStyle.Regular, GraphicsUnit.Pixel))
+                {
+                    x = (int)g.MeasureString("2020-01-01 00:00:00 ", font).Width;
+                    shortLine = new string('-', (int)(x / font.SizeInPoints));
+                }
+                File.WriteAllText(path, "2020-01-01 00:00:00  1.5\n" + shortLine + "\n2020-01-01 01:00:00  2.5\n");
                 MainFrm form = Ui.NewMainFrm();
                 Ui.ExpectDialog<FileImportWizard>(d =>
                 {
                     Ui.Get<RadioButton>(d, "radioButtonFixedWidth").Checked = true;
-                    // A click on the ruler puts a break point after the date and time.
                     CustomTrackBar ruler = Ui.Get<CustomTrackBar>(d, "customTrackBar");
                     Control pane = Ui.Get<Control>(ruler, "DrawingPane");
-                    Font font = Ui.Get<Font>(ruler, "m_Font");
-                    int x;
-                    using (Graphics g = pane.CreateGraphics()) x = (int)g.MeasureString("2020-01-01 00:00:00 ", font).Width;
-                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(pane, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 40, 0) });
-                    Assert.Single(ruler.m_breakPoints);
+                    MethodInfo mouse = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                    mouse.Invoke(pane, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 40, 0) });
+                    // Scrolled right, a break point put and double-clicked at one place goes again.
+                    typeof(ScrollableControl).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(ruler, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, 0, 50, ScrollOrientation.HorizontalScroll) });
+                    mouse.Invoke(pane, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x + 100, 40, 0) });
+                    typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(pane, new object[] { new MouseEventArgs(MouseButtons.Left, 2, x + 100, 40, 0) });
+                    Assert.Equal(x, Assert.Single(ruler.m_breakPoints).m_location.X);
                     Map(d, "Stage", "Date", "Value|m|Gage");
                 });
                 Ui.Call(form, "handleFileOpen", path);
@@ -90,15 +109,39 @@ namespace TimeSeriesDataEditor.Tests
         [Fact]
         public void HmtImportedThroughTheWizardWithSeparateDateParts()
         {
-            string path = Ui.TempFile(".hmt", "2020\t1\t1\t0\t29.9\n2020\t1\t1\t1\t30.1\n");
+            // The last row has no month, so it makes no date.
+            string path = Ui.TempFile(".hmt", "2020\t1\t1\t0\t29.9\n2020\t1\t1\t1\t30.1\n2020\t\t1\t2\t30.5\n");
             Ui.Run(() =>
             {
                 MainFrm form = Ui.NewMainFrm();
+                // A new list with its units left empty fails, and says so.
+                Ui.ExpectDialog<FileImportWizard>(d =>
+                {
+                    Map(d, "Pressure", "Year", "Month", "Day", "Hour", "Value|in Hg|Airport");
+                    Ui.Get<DataGridView>(d, "dataGridViewMappingColumns")[4, 1].Value = null;
+                });
+                Ui.ExpectMessage(DialogResult.OK, "generation failed");
+                Ui.Call(form, "handleFileOpen", path);
+                Assert.Empty(TimeSeriesProject.m_theList);
+
                 Ui.ExpectDialog<FileImportWizard>(d => Map(d, "Pressure", "Year", "Month", "Day", "Hour", "Value|in Hg|Airport"));
                 Ui.Call(form, "handleFileOpen", path);
-                TimeSeries airport = Assert.Single(Assert.Single(TimeSeriesProject.m_theList).tsList);
+                TimeSeriesList pressure = Assert.Single(TimeSeriesProject.m_theList);
+                TimeSeries airport = Assert.Single(pressure.tsList);
                 Assert.Equal(new[] { Ui.T(0), Ui.T(1) }, airport.Data.Select(p => p.Time));
                 Assert.Equal(new[] { 29.9, 30.1 }, Ui.Values(airport));
+
+                // A failed import into the existing list says so and keeps the list as it was.
+                Ui.ExpectDialog<FileImportWizard>(d =>
+                {
+                    Map(d, "Pressure", "Year", "Month", "Day", "Hour", "Value|in Hg");
+                    Ui.Get<ComboBox>(d, "comboBoxTimeSeriesList").SelectedItem = pressure;
+                    Ui.Get<DataGridView>(d, "dataGridViewMappingColumns")[4, 2].Value = null;
+                });
+                Ui.ExpectMessage(DialogResult.OK, "generation failed");
+                Ui.Call(form, "handleFileOpen", path);
+                Assert.Same(pressure, Assert.Single(TimeSeriesProject.m_theList));
+                Assert.Same(airport, Assert.Single(pressure.tsList));
                 Ui.Close(form);
             });
         }
@@ -109,27 +152,41 @@ namespace TimeSeriesDataEditor.Tests
             string path = Ui.TempFile(".gag");
             Ui.Run(() =>
             {
-                MainFrm form = Ui.NewMainFrm();
-                TimeSeriesList storm = new TimeSeriesList("Storm", "mm");
-                TimeSeries north = Ui.Series(ref storm, "North", 1.5, 0.5);
-                north.latitude = 40.25;
-                north.longitude = -111.5;
-                Ui.Series(ref storm, "South", 2, 0);
-                Ui.Call(form, "updateTreeWindow");
-                Ui.ExpectFile(Ui.Get<SaveFileDialog>(form, "saveFileDialog1"), path);
-                Ui.ExpectDialog<GSSHAFileGenerator>(d => Ui.Get<CheckedListBox>(d, "checkedListBoxTsList").SetItemChecked(0, true));
-                Ui.Click(form, "exportSelectedDataToolStripMenuItem");
-                Assert.StartsWith("EVENT \"Storm\"", File.ReadAllText(path));
+                // Saved and read where the decimal separator is a comma.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    MainFrm form = Ui.NewMainFrm();
+                    TimeSeriesList storm = new TimeSeriesList("Storm", "mm");
+                    TimeSeries north = Ui.Series(ref storm, "North", 1.5, 0.5);
+                    north.latitude = 40.25;
+                    north.longitude = -111.5;
+                    // South has a reading between North's two.
+                    Ui.Series(ref storm, "South", 2, 0).Data.Insert(1, new TimeSeriesPoint(Ui.T(0, 30), 1, false, false));
+                    Ui.Call(form, "updateTreeWindow");
+                    Ui.ExpectFile(Ui.Get<SaveFileDialog>(form, "saveFileDialog1"), path);
+                    Ui.ExpectDialog<GSSHAFileGenerator>(d => Ui.Get<CheckedListBox>(d, "checkedListBoxTsList").SetItemChecked(0, true));
+                    Ui.Click(form, "exportSelectedDataToolStripMenuItem");
+                    string text = File.ReadAllText(path);
+                    Assert.StartsWith("EVENT \"Storm\"", text);
+                    Assert.Contains("COORD -111.5 40.25 \"North\"", text);
+                    Assert.Contains("GAGES 2020 01 01 00 30 0.000 1.000", text);
 
-                Ui.Call(form, "clearAllData");
-                Ui.Call(form, "handleFileOpen", path);
-                TimeSeriesList read = Assert.Single(TimeSeriesProject.m_theList);
-                Assert.Equal(new[] { "North", "South" }, read.tsList.Select(t => t.Name));
-                Assert.Equal(40.25, read.tsList[0].latitude);
-                Assert.Equal(-111.5, read.tsList[0].longitude);
-                Assert.Equal(new[] { 1.5, 0.5 }, Ui.Values(read.tsList[0]));
-                Assert.Equal(new[] { Ui.T(0), Ui.T(1) }, read.tsList[1].Data.Select(p => p.Time));
-                Ui.Close(form);
+                    Ui.Call(form, "clearAllData");
+                    Ui.Call(form, "handleFileOpen", path);
+                    TimeSeriesList read = Assert.Single(TimeSeriesProject.m_theList);
+                    Assert.Equal(new[] { "North", "South" }, read.tsList.Select(t => t.Name));
+                    Assert.Equal(40.25, read.tsList[0].latitude);
+                    Assert.Equal(-111.5, read.tsList[0].longitude);
+                    Assert.Equal(new[] { 1.5, 0, 0.5 }, Ui.Values(read.tsList[0]));
+                    Assert.Equal(new[] { Ui.T(0), Ui.T(0, 30), Ui.T(1) }, read.tsList[1].Data.Select(p => p.Time));
+                    Ui.Close(form);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
             });
         }
 
@@ -214,6 +271,12 @@ namespace TimeSeriesDataEditor.Tests
                 MainFrm form = Ui.NewMainFrm();
                 Ui.Series("A", 1, 2);
                 Ui.ExpectMessage(DialogResult.Cancel, "save your project before exiting");
+                Ui.Click(form, "exitToolStripMenuItem");
+                Assert.True(form.Visible);
+                // Yes, then a save that is cancelled, keeps it open too.
+                Ui.ExpectMessage(DialogResult.Yes, "save your project before exiting");
+                Ui.ExpectFile(Ui.Get<SaveFileDialog>(form, "saveFileDialog1"), Ui.TempFile(".gag"));
+                Ui.Expect(d => d.DialogResult = DialogResult.Cancel);
                 Ui.Click(form, "exitToolStripMenuItem");
                 Assert.True(form.Visible);
                 Ui.ExpectMessage(DialogResult.No, "save your project before exiting");

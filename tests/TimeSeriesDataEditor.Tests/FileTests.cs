@@ -117,7 +117,7 @@ namespace TimeSeriesDataEditor.Tests
                 Assert.Equal(xys, rating.metadata.originalFileName);
 
                 TimeSeriesList storm = Assert.Single(TimeSeriesProject.m_theList);
-                Assert.Equal(" Storm 1", storm.Name);
+                Assert.Equal("Storm 1", storm.Name);
                 Assert.Equal(new[] { "North Gage", "Gage 1" }, storm.tsList.Select(t => t.Name));
                 Assert.Equal(40.25, storm.tsList[0].latitude);
                 Assert.Equal(100.5, storm.tsList[0].longitude);
@@ -132,6 +132,7 @@ namespace TimeSeriesDataEditor.Tests
         {
             string ts = Ui.TempFile(".ts");
             string csv = Ui.TempFile(".csv");
+            string foreign = Ui.TempFile(".ts");
             Ui.Run(() =>
             {
                 MainFrm form = Ui.NewMainFrm();
@@ -148,6 +149,10 @@ namespace TimeSeriesDataEditor.Tests
                 Ui.Click(form, "saveToolStripMenuItem");
                 Ui.ExpectFile(Ui.Get<SaveFileDialog>(form, "saveFileDialog1"), csv);
                 Ui.Click(form, "saveAsToolStripMenuItem");
+                // A file that cannot be made is told, and the program goes on.
+                Ui.ExpectFile(Ui.Get<SaveFileDialog>(form, "saveFileDialog1"), Path.Combine(ts, "x.ts"));
+                Ui.ExpectMessage(DialogResult.OK, "Could not write the file");
+                Ui.Click(form, "saveToolStripMenuItem");
 
                 // New asks to save first; No clears the project.
                 Ui.ExpectMessage(DialogResult.No, "save your project");
@@ -162,6 +167,15 @@ namespace TimeSeriesDataEditor.Tests
                 Assert.Equal(new[] { 1.0, 2, 3 }, Ui.Values(list.tsList[0]));
                 Assert.True(list.tsList[0].Data[1].Locked);
                 Assert.Equal("Rating", Assert.Single(TimeSeriesProject.m_theXYList).name);
+
+                // A project file holding a type no project holds is refused as it is read.
+                list.treeNode.Tag = new Version(1, 0);
+                Ui.ExpectFile(Ui.Get<SaveFileDialog>(form, "saveFileDialog1"), foreign);
+                Ui.Click(form, "saveToolStripMenuItem");
+                Ui.Call(form, "clearAllData");
+                Ui.ExpectMessage(DialogResult.OK, "Could not read the file");
+                Ui.Call(form, "handleFileOpen", foreign);
+                Assert.Empty(TimeSeriesProject.m_theList);
 
                 Ui.Call(form, "clearAllData");
                 Ui.ExpectMessage(DialogResult.No, "import this file");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
@@ -26,9 +27,9 @@ namespace TimeSeriesDataEditor.GSSHA
             for (int i = 0; i < checkedListBoxTsList.CheckedItems.Count; i++)
             {
                 TimeSeriesList ts = checkedListBoxTsList.CheckedItems[i] as TimeSeriesList;
-                // Distinct stamps from all gauges, in first-seen order and not sorted. Its count
-                // is NRPDS, and one GAGES row is written per stamp.
-                List<DateTime> tt = ts.tsList.SelectMany(n => n.Data, (n, d) => d.Time).Distinct().ToList();
+                // Distinct stamps from all gauges, in time order. Its count is NRPDS, and one GAGES
+                // row is written per stamp.
+                List<DateTime> tt = ts.tsList.SelectMany(n => n.Data, (n, d) => d.Time).Distinct().OrderBy(d => d).ToList();
                 //Define Gage
 
                 m_sw.WriteLine("EVENT \"" + ts.Name.Trim() + "\"");
@@ -39,7 +40,8 @@ namespace TimeSeriesDataEditor.GSSHA
                 for (int g = 0; g < ts.tsList.Count; g ++)
                 {
                     TimeSeries tmpTs = ts.tsList[g] as TimeSeries;
-                    m_sw.WriteLine("COORD " + tmpTs.longitude + " " + tmpTs.latitude + " \"" + tmpTs.Name + "\"");
+                    // Numbers are written with a decimal point whatever the culture, as the format reads them.
+                    m_sw.WriteLine("COORD " + tmpTs.longitude.ToString(CultureInfo.InvariantCulture) + " " + tmpTs.latitude.ToString(CultureInfo.InvariantCulture) + " \"" + tmpTs.Name + "\"");
                 }
 
                 //Print ts
@@ -66,7 +68,7 @@ namespace TimeSeriesDataEditor.GSSHA
                                 v = v * 25.4;
                         }
                         catch { }
-                        data += " " + v.ToString ("0.000");
+                        data += " " + v.ToString ("0.000", CultureInfo.InvariantCulture);
                     }
 
                     m_sw.WriteLine(data);
