@@ -811,4 +811,203 @@ namespace Pesgo32dLib
         /// </summary>
         PETAAL_NEW_ROW = 100,
     }
+    /// <summary>
+    /// Border styles for table annotations; the numbers are sent to the chart as they are, so
+    /// existing values must not be renumbered.
+    /// </summary>
+    public enum eTABorder
+    {
+        PETAB_DROP_SHADOW = 0,
+        PETAB_SINGLE_LINE = 1,
+        PETAB_NO_BORDER = 2,
+        PETAB_INSET = 3,
+        PETAB_THICK_LINE = 4,
+    }
+    public enum eTAHeaderOrientation
+    {
+        PETAHO_HORZ = 0,
+        PETAHO_90 = 1,
+        PETAHO_270 = 2,
+    }
+    public enum eTAJustification
+    {
+        PETAJ_LEFT = 0,
+        PETAJ_CENTER = 1,
+        PETAJ_RIGHT = 2,
+    }
+    /// <summary>
+    /// PETAL_INSIDE_AXIS and PETAL_INSIDE_AXIS_0 share 100, and the same holds at 200 and 400; each
+    /// block of six counts up by one from its base value.
+    /// </summary>
+    public enum eTALocation
+    {
+        PETAL_TOP_CENTER = 0,
+        PETAL_TOP_LEFT = 1,
+        PETAL_LEFT_CENTER = 2,
+        PETAL_BOTTOM_LEFT = 3,
+        PETAL_BOTTOM_CENTER = 4,
+        PETAL_BOTTOM_RIGHT = 5,
+        PETAL_RIGHT_CENTER = 6,
+        PETAL_TOP_RIGHT = 7,
+        PETAL_INSIDE_TOP_CENTER = 8,
+        PETAL_INSIDE_TOP_LEFT = 9,
+        PETAL_INSIDE_LEFT_CENTER = 10,
+        PETAL_INSIDE_BOTTOM_LEFT = 11,
+        PETAL_INSIDE_BOTTOM_CENTER = 12,
+        PETAL_INSIDE_BOTTOM_RIGHT = 13,
+        PETAL_INSIDE_RIGHT_CENTER = 14,
+        PETAL_INSIDE_TOP_RIGHT = 15,
+        /// <summary>
+        /// Value 16 comes directly after the sixteen inside positions, 0 to 15, and lies well
+        /// before the axis blocks that start at 100.
+        /// </summary>
+        PETAL_INSIDE_PIXEL_UNITS = 16,
+        /// <summary>
+        /// The inside-axis block runs from 100 to 105, one value per axis index 0 to 5, so its base
+        /// plus an index from 0 to 5 gives the member.
+        /// </summary>
+        PETAL_INSIDE_AXIS = 100,
+        PETAL_INSIDE_AXIS_0 = 100,
+        PETAL_INSIDE_AXIS_1 = 101,
+        PETAL_INSIDE_AXIS_2 = 102,
+        PETAL_INSIDE_AXIS_3 = 103,
+        PETAL_INSIDE_AXIS_4 = 104,
+        PETAL_INSIDE_AXIS_5 = 105,
+        /// <summary>
+        /// The outside-axis block runs from 200 to 205, laid out the same way as the inside-axis
+        /// block.
+        /// </summary>
+        PETAL_OUTSIDE_AXIS = 200,
+        PETAL_OUTSIDE_AXIS_0 = 200,
+        PETAL_OUTSIDE_AXIS_1 = 201,
+        PETAL_OUTSIDE_AXIS_2 = 202,
+        PETAL_OUTSIDE_AXIS_3 = 203,
+        PETAL_OUTSIDE_AXIS_4 = 204,
+        PETAL_OUTSIDE_AXIS_5 = 205,
+        /// <summary>
+        /// The overlap-axis block starts at 400, not 300, so the value 300 is not a member of this
+        /// enum.
+        /// </summary>
+        PETAL_OVERLAP_AXIS = 400,
+        PETAL_OVERLAP_AXIS_0 = 400,
+        PETAL_OVERLAP_AXIS_1 = 401,
+        PETAL_OVERLAP_AXIS_2 = 402,
+        PETAL_OVERLAP_AXIS_3 = 403,
+        PETAL_OVERLAP_AXIS_4 = 404,
+        PETAL_OVERLAP_AXIS_5 = 405,
+    }
+    public enum eTAMoveable
+    {
+        PETAM_NONE = 0,
+        PETAM_NO_HOTSPOTS = 1,
+        PETAM_FULL = 2,
+    }
+    public enum eTabOrComma
+    {
+        PEET_TAB_DELIMITED = 0,
+        PEET_COMMA_DELIMITED = 1,
+    }
+    /// <summary>
+    /// PEET_LIST is 0 and PEET_TABLE is 1; the order is reversed from the enum name.
+    /// </summary>
+    public enum eTableOrList
+    {
+        PEET_LIST = 0,
+        PEET_TABLE = 1,
+    }
+    public enum eTableStyle
+    {
+        PEES_SUBSET_BY_POINT = 0,
+        PEES_POINT_BY_SUBSET = 1,
+    }
+    public enum eTextRenderingHint
+    {
+        PETRH_DEFAULT = 0,
+        PETRH_SINGLEBITPERPIXELGRIDFIT = 1,
+        PETRH_SINGLEBITPERPIXEL = 2,
+        PETRH_ANTIALIASGRIDFIT = 3,
+        PETRH_ANTIALIAS = 4,
+        PETRH_CLEARTYPEGRIDFIT = 5,
+    }
+    /// <summary>
+    /// Two members of this enum have the same prefix as members of eTickStyle; they are set apart
+    /// only by the enum they belong to.
+    /// </summary>
+    public enum eTextShadows
+    {
+        PETS_NO_TEXT = 0,
+        PETS_BOLD_TEXT = 1,
+        PETS_ALL_TEXT = 2,
+    }
+    /// <summary>
+    /// PETS_GRIDSTYLE is 0, so an unset tick style holds it.
+    /// </summary>
+    public enum eTickStyle
+    {
+        PETS_GRIDSTYLE = 0,
+        PETS_THICK = 1,
+        PETS_DOT = 2,
+        PETS_DASH = 3,
+        PETS_1UNIT = 4,
+        PETS_THIN = 5,
+    }
+    public enum eTimeLabelType
+    {
+        PETLT_12HR_AM_PM = 0,
+        PETLT_12HR_NO_AM_PM = 1,
+        PETLT_24HR = 2,
+    }
+    /// <summary>
+    /// PEVB_TOPANDBOTTOM is 3, which is equal to PEVB_TOP | PEVB_BOTTOM, 1 | 2.
+    /// </summary>
+    public enum eVBoundaryType
+    {
+        PEVB_NONE = 0,
+        PEVB_TOP = 1,
+        PEVB_BOTTOM = 2,
+        PEVB_TOPANDBOTTOM = 3,
+    }
+    public enum eViewingStyle
+    {
+        PEVS_COLOR = 0,
+        PEVS_MONO = 1,
+        PEVS_MONOWITHSYMBOLS = 2,
+    }
+    public enum eYearLabelType
+    {
+        PEYLT_4_CHAR = 0,
+        PEYLT_2_CHAR = 1,
+        PEYLT_NO_YEAR_PROMPT = 2,
+    }
+    /// <summary>
+    /// PEDP_ENABLED is 0 and PEDP_DISABLED is 1, so an unset value means enabled.
+    /// </summary>
+    public enum eYearMonthDayPrompt
+    {
+        PEDP_ENABLED = 0,
+        PEDP_DISABLED = 1,
+    }
+    public enum eZoomInterfaceOnly
+    {
+        PEZIO_NORMAL = 0,
+        PEZIO_RECT = 1,
+        PEZIO_LINE = 2,
+    }
+    /// <summary>
+    /// PEZL_NONE is 0, so an unset value means no zoom limit.
+    /// </summary>
+    public enum eZoomLimits
+    {
+        PEZL_NONE = 0,
+        PEZL_AXIS = 1,
+        PEZL_AXIS_HORIZONTAL = 2,
+        PEZL_AXIS_VERTICAL = 3,
+        PEZL_AXIS_SHAPE = 4,
+        PEZL_AXIS_SQUARE = 5,
+    }
+    public enum eZoomStyle
+    {
+        PEZS_FRAMED_RECT = 0,
+        PEZS_RO2_NOT = 1,
+    }
 }
