@@ -539,9 +539,8 @@ namespace TimeSeriesDataEditor
                         // column stays null.
                         temp[tempBreakPoints.Count] = lines[i].Substring(lastSuccesful);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        ex.Message.ToString();
                     }
 
                     //Check if heading rows
@@ -618,18 +617,18 @@ namespace TimeSeriesDataEditor
         {
             m_mouseDown = true;
 
-            bool flag = false;
+            bool pointHit = false;
             foreach (CustomTrackBreakPoints point in m_breakPoints)
             {
                 // Hit test uses content X, with scroll added, but screen Y, because the ruler is
                 // drawn at a fixed height.
                 if (point.CheckIfSelected(new Point(e.Location.X + scrlPosX, e.Location.Y), (fntSizeInPixX > fntSizeInPixY) ? fntSizeInPixX : fntSizeInPixY))
-                    flag = true;
+                    pointHit = true;
             }
 
             // New points only land in the ruler band 30 < Y < 50, only when unlocked, and not on
             // an existing point. They sit on the ruler line at Y=40 and store content X.
-            if (!flag && e.Y < 50 && e.Y > 30 && !m_breakPointsLocked)
+            if (!pointHit && e.Y < 50 && e.Y > 30 && !m_breakPointsLocked)
             {
                 m_breakPoints.Add(new CustomTrackBreakPoints(e.X + scrlPosX, 40));
                 DrawingPane.Invalidate();
@@ -649,8 +648,6 @@ namespace TimeSeriesDataEditor
                 {
                     if (m_breakPoints[i].m_selected)
                     {
-                        Point tempPoint = m_breakPoints[i].m_location;
-                        Point actualPoint = new Point(tempPoint.X, m_breakPoints[i].m_location.Y);
                         // Only X follows the mouse, and only the first selected point moves.
                         m_breakPoints[i].m_location = new Point(e.X + scrlPosX, m_breakPoints[i].m_location.Y);
 
@@ -761,9 +758,8 @@ namespace TimeSeriesDataEditor
                 m_pen.Color = Color.Black;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex.Message.ToString();
             }
         }
 

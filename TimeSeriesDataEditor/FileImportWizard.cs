@@ -161,7 +161,7 @@ namespace TimeSeriesDataEditor
         {
             // Next is still enabled while the tab changes from Select Format, by a click on the
             // header or by Next, so the grids are filled then.
-            if (tabControl1.SelectedTab == tabControl1.TabPages[1] && buttonNext.Enabled == true)
+            if (tabControl1.SelectedTab == tabControl1.TabPages[1] && buttonNext.Enabled)
             {
                 try
                 {
@@ -621,9 +621,8 @@ namespace TimeSeriesDataEditor
                                         break;
                                 }
                             }
-                            catch(Exception ex)
+                            catch(Exception)
                             {
-                                ex.Message.ToString();
                                 isNotNumber = true;
                             }
                         }
@@ -636,9 +635,8 @@ namespace TimeSeriesDataEditor
                                 dtDateTimeValue = new DateTime(year, month, day, hour, minute, second);
                             }
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            ex.Message.ToString();
                         }
                     }
                     try

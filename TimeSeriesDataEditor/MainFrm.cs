@@ -1592,11 +1592,6 @@ using Gigasoft.ProEssentials.Enums;
                 }
 
             }
-
-            if (m_bRotating)
-            {
-                RotateSeries.ActiveButton a_behavior = m_rotate.CurrentAction;
-            }
         }
 
         private void setTreeNodeChecked(TreeNode a_node)
@@ -1746,10 +1741,10 @@ using Gigasoft.ProEssentials.Enums;
             foreach (TimeSeries ts in m_activeTsList)
             {
                 int plotPtTemp = 0;
-                foreach (TimeSeriesPoint ptInforation in ts.Data)
+                foreach (TimeSeriesPoint ptInformation in ts.Data)
                 {
-                    double plotX = ptInforation.Time.ToOADate();
-                    double plotY = ptInforation.Value;
+                    double plotX = ptInformation.Time.ToOADate();
+                    double plotY = ptInformation.Value;
                     double dDistance = getDistanceBetweenPoints(a_fX, a_fY, plotX, plotY);
                     if (dDistance < minDistance)
                     {
@@ -2193,9 +2188,9 @@ using Gigasoft.ProEssentials.Enums;
             DateTime sampleDateTimeForStatus = System.DateTime.Now;
             DateTime minTime = System.DateTime.MaxValue;
             DateTime maxTime = System.DateTime.MinValue;
-            double sampleXValForStatus = 0;
-            double minX = double.MaxValue;
-            double maxX = double.MinValue;
+            double sampleValueForStatus = 0;
+            double minValue = double.MaxValue;
+            double maxValue = double.MinValue;
             bool bUnlocked = true;
             foreach (TimeSeriesList listItems in listOfAxes)
             {
@@ -2234,11 +2229,11 @@ using Gigasoft.ProEssentials.Enums;
                             if (bUnlocked)
                             {
                                 sampleDateTimeForStatus = pt.Time;
-                                sampleXValForStatus = pt.Value;
+                                sampleValueForStatus = pt.Value;
                                 if (pt.Time > maxTime) maxTime = pt.Time;
                                 if (pt.Time < minTime) minTime = pt.Time;
-                                if (pt.Value > maxX) maxX = pt.Value;
-                                if (pt.Value < minX) minX = pt.Value;
+                                if (pt.Value > maxValue) maxValue = pt.Value;
+                                if (pt.Value < minValue) minValue = pt.Value;
                                 MainWindowSGraph.PeAnnotation.Graph.X[a_markerIndex] = pt.Time.ToOADate();
                                 MainWindowSGraph.PeAnnotation.Graph.Y[a_markerIndex] = pt.Value;
                                 MainWindowSGraph.PeAnnotation.Graph.Type[a_markerIndex] = 18;
@@ -2260,17 +2255,15 @@ using Gigasoft.ProEssentials.Enums;
             //if only one selected point display it in status bar otherwise indicate the number, 
             if (selectedPointsCount == 1)
             {
-                // sampleXValForStatus holds a point value, not an X coordinate. With one selected
-                // point it is that point's value.
-                toolStripStatusLabelMain.Text = "Selected point date/time: " + sampleDateTimeForStatus + " Value: " + sampleXValForStatus;
+                toolStripStatusLabelMain.Text = "Selected point date/time: " + sampleDateTimeForStatus + " Value: " + sampleValueForStatus;
             }
             else if (selectedPointsCount > 1)
             {
                 toolStripStatusLabelMain.Text = "Selected point information: Number of selected points = " + selectedPointsCount;
                 toolStripStatusLabelMain.Text += ", Minimum Date/Time = " + minTime;
                 toolStripStatusLabelMain.Text += ", Maximum Date/Time = " + maxTime;
-                toolStripStatusLabelMain.Text += ", Minimum Value = " + minX;
-                toolStripStatusLabelMain.Text += ", Maximum Value = " + maxX;
+                toolStripStatusLabelMain.Text += ", Minimum Value = " + minValue;
+                toolStripStatusLabelMain.Text += ", Maximum Value = " + maxValue;
             }
             else
             {
@@ -2393,8 +2386,8 @@ using Gigasoft.ProEssentials.Enums;
 
             // The default step is the gap between the first selected point and the point after it.
             // For example, readings 30 minutes apart give a default of 30.
-            TimeSpan interpRnage = tsForInterpolation.Data[firstIndex + 1].Time - tsForInterpolation.Data[firstIndex].Time;
-            double defaultInterpolationDistance = interpRnage.TotalMinutes;
+            TimeSpan interpRange = tsForInterpolation.Data[firstIndex + 1].Time - tsForInterpolation.Data[firstIndex].Time;
+            double defaultInterpolationDistance = interpRange.TotalMinutes;
 
             GetValueDialog getValForm = new GetValueDialog("Interpolation Options", "Interpolation options", "Interpolation time:", "minutes", defaultInterpolationDistance);
 
@@ -2727,8 +2720,8 @@ using Gigasoft.ProEssentials.Enums;
 
             // getSelectedTsPoints guarantees at least two points, so Data[1] exists. If the series
             // was copied, a_ts is the copy, which has the same points.
-            TimeSpan interpRnage = tsForInterpolation.Data[1].Time - tsForInterpolation.Data[0].Time;
-            double defaultInterpolationDistance = interpRnage.TotalMinutes;
+            TimeSpan interpRange = tsForInterpolation.Data[1].Time - tsForInterpolation.Data[0].Time;
+            double defaultInterpolationDistance = interpRange.TotalMinutes;
             DateTime firstTime = tsForInterpolation.Data[0].Time;
       
             InterpolateToFixedTimeIncrementOptions getValForm = new InterpolateToFixedTimeIncrementOptions(firstTime, defaultInterpolationDistance);
@@ -2777,8 +2770,8 @@ using Gigasoft.ProEssentials.Enums;
 
         private void offsetByAConstantToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            TimeSeries tsPointsForOffset=null;
-            if (!getTsWithSelectedPoints(ref tsPointsForOffset))
+            TimeSeries tsForOffset=null;
+            if (!getTsWithSelectedPoints(ref tsForOffset))
             {
                 MessageBox.Show("You must select points on a time series to offset the points.");
                 return;
@@ -2786,16 +2779,16 @@ using Gigasoft.ProEssentials.Enums;
 
             int index = 0;
             List<TimeSeriesPoint> a_notused = null;
-            if (!copyTimeSeriesPrompt(ref tsPointsForOffset, ref a_notused, ref index, false, "<Points offset by a constant value>"))
+            if (!copyTimeSeriesPrompt(ref tsForOffset, ref a_notused, ref index, false, "<Points offset by a constant value>"))
             {
                 return;
             }
 
-            GetValueDialog getValForm = new GetValueDialog("Offset Points", "Enter a point offset", "Point offset:", tsPointsForOffset.tsList.Units, m_offset);
+            GetValueDialog getValForm = new GetValueDialog("Offset Points", "Enter a point offset", "Point offset:", tsForOffset.tsList.Units, m_offset);
 
             if (getValForm.ShowDialog() == DialogResult.OK)
             {
-                offsetSelectedPoints(tsPointsForOffset, getValForm.doubleValue);
+                offsetSelectedPoints(tsForOffset, getValForm.doubleValue);
                 // The accepted offset becomes the default the next time the dialog opens.
                 m_offset = getValForm.doubleValue;
                 updateAllPlots();
@@ -3541,15 +3534,15 @@ using Gigasoft.ProEssentials.Enums;
             // The default window is one point per 500 data points, with a minimum of 3. For
             // example, 4000 points give 8, and 1000 points give 2, raised to 3.
             int defaultSearch = (a_ts.Data.Count / 500) > 3 ? (a_ts.Data.Count / 500) : 3;
-            GetValueDialog data = new GetValueDialog("Smoothing Options", "Enter a smoothing search factor", 
+            GetValueDialog getValForm = new GetValueDialog("Smoothing Options", "Enter a smoothing search factor", 
                 "Smoothing factor:", "", defaultSearch);
 
-            if (data.ShowDialog() == DialogResult.OK)
+            if (getValForm.ShowDialog() == DialogResult.OK)
             {
-                a_ts.smoothTimeSeries(data.intValue, TimeSeries.SmoothingType.MovingAverage);
+                a_ts.smoothTimeSeries(getValForm.intValue, TimeSeries.SmoothingType.MovingAverage);
                 updateAllPlots();
             }
-            data.Dispose();
+            getValForm.Dispose();
         }
 
         private void exponentialCurveFittingToolStripMenuItem_Click(object sender, EventArgs e)

@@ -226,7 +226,7 @@ namespace TimeSeriesDataEditor
                 cyclical = 0;
                 firstX = 0;
                 percentChangeX = 0;
-                yAbsAdjust = 0; ;
+                yAbsAdjust = 0;
                 xAbsAdjust = 0;
                 startX = 0;
                 incrementX = 0;
